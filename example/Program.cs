@@ -1,0 +1,26 @@
+// An app's use of the bindings, run on the stand-in Java side (stubs/Mono.Android): the device's
+// part, delivering callbacks, is played through JavaHost.Call.
+using Com.Galrinix;
+using StandIn;
+
+var conversion = new ConversionListener ();
+JavaHost.Call (conversion, "onInstallConversionDataLoaded", "(Ljava/util/Map;)V",
+	new Dictionary<string, string> { ["af_status"] = "Non-organic", ["media_source"] = "newsletter" });
+JavaHost.Call (conversion, "onAttributionFailure", "(Ljava/lang/String;)V", "no deep link");
+
+var purchases = new PurchaseListener ();
+JavaHost.Call (purchases, "onValidateInAppFailure", "(Ljava/lang/String;)V", "receipt not paid");
+
+class ConversionListener : GalriNix2dXConversionCallback
+{
+	public override void OnInstallConversionDataLoaded (IDictionary<string, string> data)
+		=> Console.WriteLine ("install conversion: " + string.Join (", ", data.Select (kv => kv.Key + "=" + kv.Value)));
+
+	public override void OnAttributionFailure (string error) => Console.WriteLine ("attribution failed: " + error);
+}
+
+class PurchaseListener : Java.Lang.Object, IGalriNixInAppPurchaseValidatorListener
+{
+	public void OnValidateInApp () => Console.WriteLine ("purchase valid");
+	public void OnValidateInAppFailure (string reason) => Console.WriteLine ("purchase not validated: " + reason);
+}
