@@ -60,21 +60,6 @@ namespace Android.Runtime
 		public static Delegate CreateDelegate (Delegate dlg) => dlg;
 	}
 
-	public static class TypeManager
-	{
-		public static void RegisterPackages (string [] packages, Converter<string, Type> [] lookups) => JavaHost.RegisterPackages (packages, lookups);
-
-		public static string LookupTypeMapping (string [] mappings, string javaType)
-		{
-			foreach (var m in mappings) {
-				int colon = m.IndexOf (':');
-				if (colon == javaType.Length && m.StartsWith (javaType, StringComparison.Ordinal))
-					return m.Substring (colon + 1);
-			}
-			return null;
-		}
-	}
-
 	public static unsafe class JNIEnv
 	{
 		public static IntPtr Handle => IntPtr.Zero;
@@ -87,6 +72,8 @@ namespace Android.Runtime
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
 
 		public static IntPtr FindClass (string classname) => JavaHost.ClassHandle (classname.Replace ('.', '/'));
+		public static IntPtr FindClass (string classname, ref IntPtr cachedJniClassHandle)
+			=> cachedJniClassHandle != IntPtr.Zero ? cachedJniClassHandle : cachedJniClassHandle = FindClass (classname);
 		public static IntPtr GetObjectClass (IntPtr jobject) => JavaHost.ObjectClass (jobject);
 		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => JavaHost.IsInstanceOf (obj, clazz);
 		public static string GetClassNameFromInstance (IntPtr jobject) => JavaHost.ClassName (jobject);
@@ -111,6 +98,8 @@ namespace Android.Runtime
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (IntPtr) Call (jobject, jmethod, parms, JavaHost.Dispatch.Virtual);
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms, JavaHost.Dispatch.Nonvirtual);
 		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (int) Call (jobject, jmethod, parms, JavaHost.Dispatch.Nonvirtual);
+		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtualIntMethod (jobject, jclass, jmethod, null);
+		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) => CallStaticObjectMethod (jclass, jmethod, null);
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (IntPtr) Call (IntPtr.Zero, jmethod, parms, JavaHost.Dispatch.Static);
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (bool) Call (IntPtr.Zero, jmethod, parms, JavaHost.Dispatch.Static);
 
@@ -124,6 +113,16 @@ namespace Android.Runtime
 		{
 			fixed (JValue* p = parms)
 				FinishCreateInstance (instance, jniCtorSignature, p);
+		}
+
+		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, JValue* parms) => JavaHost.NewObject (jclass);
+		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, JValue* parms)
+			=> JavaHost.CallById (instance, constructorId, (JniArgumentValue*) parms, JavaHost.Dispatch.Nonvirtual);
+		public static IntPtr CreateInstance (string jniClassName, string signature, params JValue [] parms)
+		{
+			var instance = StartCreateInstance (jniClassName, signature, parms);
+			FinishCreateInstance (instance, signature, parms);
+			return instance;
 		}
 
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type) => JavaHost.GetArray (array_ptr, element_type);
@@ -176,5 +175,23 @@ namespace Android.Runtime
 				yield return new KeyValuePair<K, V> (Out<K> (e.Key), Out<V> (e.Value));
 		}
 		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
+	}
+}
+
+namespace Java.Interop
+{
+	public static class TypeManager
+	{
+		public static void RegisterPackages (string [] packages, Converter<string, Type> [] lookups) => JavaHost.RegisterPackages (packages, lookups);
+
+		public static string LookupTypeMapping (string [] mappings, string javaType)
+		{
+			foreach (var m in mappings) {
+				int colon = m.IndexOf (':');
+				if (colon == javaType.Length && m.StartsWith (javaType, StringComparison.Ordinal))
+					return m.Substring (colon + 1);
+			}
+			return null;
+		}
 	}
 }

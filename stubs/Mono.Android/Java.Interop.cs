@@ -163,6 +163,7 @@ namespace Java.Interop
 			public bool GetBooleanValue (string id) => (bool) JavaHost.GetField (m, id, null);
 			public int GetInt32Value (string id) => (int) JavaHost.GetField (m, id, null);
 			public JniObjectReference GetObjectValue (string id) => new JniObjectReference ((IntPtr) JavaHost.GetField (m, id, null));
+			public void SetValue (string id, bool value) => JavaHost.SetField (m, id, null, value);
 			public void SetValue (string id, int value) => JavaHost.SetField (m, id, null, value);
 			public void SetValue (string id, JniObjectReference value) => JavaHost.SetField (m, id, null, value.Handle);
 		}

@@ -440,6 +440,7 @@ namespace StandIn
 			case JObject _: case JClass _: return net;
 			case IJavaObject j: return Resolve (j.Handle);
 			case string s: return NewString (s);
+			case System.IO.Stream st: return New (ClassFor ("java/io/InputStream"), st);
 			case System.Enum e: return Coerce (Convert.ToInt32 (e), desc ?? "Ljava/lang/Integer;");
 			case Array a: return NewArrayObject (a);
 			case IDictionary d:
@@ -474,6 +475,7 @@ namespace StandIn
 				if (o.Value is List<object> l) return l.Select (i => ToNet (i, null)).ToList ();
 				if (o.Value is object [] arr) return arr.Select (i => ToNet (i, null)).ToArray ();
 				if (o.Value is Array prim) return prim.Clone ();
+				if (o.Value is System.IO.Stream stream) return stream;
 				return o.Peer ?? GetPeer (o.Handle, typeof (Java.Lang.Object));
 			}
 			return IsPrimitive (desc) ? Coerce (host, desc) : host;
@@ -499,6 +501,11 @@ namespace StandIn
 			var name = et == typeof (string) ? "java/lang/String" : OwnRegister (et)?.Name ?? "java/lang/Object";
 			return New (ClassFor ("[L" + name + ";"), a.Cast<object> ().Select (i => ToHost (i)).ToArray ());
 		}
+
+		internal static IntPtr NewItems (string javaClass, IEnumerable items)
+			=> New (ClassFor (javaClass), items.Cast<object> ().Select (i => ToHost (i)).ToList ()).Handle;
+
+		internal static IntPtr NewStream (string javaClass, System.IO.Stream stream) => stream == null ? IntPtr.Zero : New (ClassFor (javaClass), stream).Handle;
 
 		internal static IntPtr NewArray (Array a) => a == null ? IntPtr.Zero : NewArrayObject (a).Handle;
 

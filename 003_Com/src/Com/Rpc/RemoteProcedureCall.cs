@@ -44,7 +44,7 @@ namespace Com.Rpc {
 		{
 		}
 
-		public static global::Android.Content.Context? ApplicationContext {
+		public static unsafe global::Android.Content.Context? ApplicationContext {
 			[global::Android.Runtime.Register ("getApplicationContext", "()Landroid/content/Context;", "GetGetApplicationContextHandler")]
 			get {
 				// TransferLocalRef hands the returned local reference to the wrapper, which
@@ -53,21 +53,21 @@ namespace Com.Rpc {
 			}
 		}
 
-		public global::Com.Valnevik.Remoting.Network.IConnectionFactory? ConnectionFactory {
+		public unsafe global::Com.Valnevik.Remoting.Network.IConnectionFactory? ConnectionFactory {
 			[global::Android.Runtime.Register ("getConnectionFactory", "()Lcom/valnevik/remoting/network/IConnectionFactory;", "GetGetConnectionFactoryHandler")]
 			get {
 				return Java.Lang.Object.GetObject<global::Com.Valnevik.Remoting.Network.IConnectionFactory> (_members.InstanceMethods.InvokeAbstractObjectMethod ("getConnectionFactory.()Lcom/valnevik/remoting/network/IConnectionFactory;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
-		public static global::Com.Rpc.RemoteProcedureCall? Instance {
+		public static unsafe global::Com.Rpc.RemoteProcedureCall? Instance {
 			[global::Android.Runtime.Register ("getInstance", "()Lcom/rpc/RemoteProcedureCall;", "GetGetInstanceHandler")]
 			get {
 				return Java.Lang.Object.GetObject<global::Com.Rpc.RemoteProcedureCall> (_members.StaticMethods.InvokeObjectMethod ("getInstance.()Lcom/rpc/RemoteProcedureCall;", null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
-		public string ServerSocketAddress {
+		public unsafe string ServerSocketAddress {
 			[global::Android.Runtime.Register ("getServerSocketAddress", "()Ljava/lang/String;", "GetGetServerSocketAddressHandler")]
 			get {
 				// The trailing ! only silences the nullable warning. A null Java string still

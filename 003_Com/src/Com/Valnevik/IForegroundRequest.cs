@@ -9,7 +9,7 @@ namespace Com.Valnevik
 	/// this interface.
 	/// </summary>
 	[Register("com/valnevik/ForegroundRequest", "", "Com.Valnevik.IForegroundRequestInvoker")]
-	internal interface IForegroundRequest : IJavaObject
+	public interface IForegroundRequest : IJavaObject
 	{
 		/// <summary>
 		/// The handler string names both the invoker type and the assembly that holds it. Renaming

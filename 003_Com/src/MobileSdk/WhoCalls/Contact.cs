@@ -4,6 +4,7 @@ using Android.Runtime;
 
 namespace MobileSdk.WhoCalls
 {
+#if false // second copy: IContact.cs builds the interface with the connectors that name the Invoker
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.daldario.whocalls']/interface[@name='Contact']"
 	[Register ("com/daldario/whocalls/Contact", DoNotGenerateAcw=true)]
 	public interface IContact : IJavaObject {
@@ -81,6 +82,7 @@ namespace MobileSdk.WhoCalls
 		IResultOrError GetCloudInfo (CloudInfoRequestCase p0);
 
 	}
+#endif
 
 	/// <summary>
 	/// Wraps a Java object that implements com.daldario.whocalls.Contact, so managed code can call

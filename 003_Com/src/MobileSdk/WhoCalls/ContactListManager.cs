@@ -4,6 +4,7 @@ using Android.Runtime;
 
 namespace MobileSdk.WhoCalls
 {
+#if false // second copy: IContactListManager.cs builds the interface with the connectors that name the Invoker
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.daldario.whocalls']/interface[@name='ContactListManager']"
 	[Register ("com/daldario/whocalls/ContactListManager", DoNotGenerateAcw=true)]
 	public interface IContactListManager : IJavaObject {
@@ -12,6 +13,7 @@ namespace MobileSdk.WhoCalls
 		IContact? []? GetAll ();
 
 	}
+#endif
 
 	/// <summary>
 	/// Wraps a Java ContactListManager so managed code can fetch every contact through getAll.

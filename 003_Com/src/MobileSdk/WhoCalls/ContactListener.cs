@@ -4,6 +4,7 @@ using Android.Runtime;
 
 namespace MobileSdk.WhoCalls
 {
+#if false // second copy: IContactListener.cs builds the interface with the connectors that name the Invoker
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.daldario.whocalls']/interface[@name='ContactListener']"
 	[Register ("com/daldario/whocalls/ContactListener", DoNotGenerateAcw=true)]
 	public interface IContactListener : IJavaObject {
@@ -12,6 +13,7 @@ namespace MobileSdk.WhoCalls
 		void OnContactChanged (string p0);
 
 	}
+#endif
 
 	/// <summary>
 	/// Wraps a Java ContactListener so managed code can call onContactChanged on it.

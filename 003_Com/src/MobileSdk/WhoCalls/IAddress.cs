@@ -6,6 +6,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace MobileSdk.WhoCalls {
+#if false // second copy: IAddress.2.cs builds the interface
 	/// <summary>
 	/// Binding of the Java Address interface. The Register handler strings name the invoker methods
 	/// that supply callbacks when a managed class implements it.
@@ -39,6 +40,7 @@ namespace MobileSdk.WhoCalls {
 		}
 
 	}
+#endif
 
 	/// <summary>
 	/// Wraps a Java object of unknown concrete class that implements Address. Calls go through JNI

@@ -4,6 +4,7 @@ using Java.Interop;
 
 namespace MobileSdk.WhoCalls
 {
+#if false // second copy: IBlackPoolRange.2.cs builds the interface
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.daldario.whocalls']/interface[@name='BlackPoolRange']"
 	[Register ("com/daldario/whocalls/BlackPoolRange", "", "MobileSdk.WhoCalls.IBlackPoolRangeInvoker")]
 	public interface IBlackPoolRange : IJavaObject {
@@ -37,6 +38,7 @@ namespace MobileSdk.WhoCalls
 		bool IsIntersectsWith (string p0, string p1);
 		
 	}
+#endif
 	
 	[global::Android.Runtime.Register ("com/daldario/whocalls/BlackPoolRange", DoNotGenerateAcw=true)]
 	internal class IBlackPoolRangeInvoker : Java.Lang.Object, IBlackPoolRange {

@@ -4,6 +4,7 @@ using Java.Interop;
 
 namespace MobileSdk.WhoCalls
 {
+#if false // second copy: IBlackPoolRangeListener.2.cs builds the public interface
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.daldario.whocalls']/interface[@name='BlackPoolRangeListener']"
 	[Register ("com/daldario/whocalls/BlackPoolRangeListener", "", "MobileSdk.WhoCalls.IBlackPoolRangeListenerInvoker")]
 	internal interface IBlackPoolRangeListener : IJavaObject {
@@ -21,6 +22,7 @@ namespace MobileSdk.WhoCalls
 		void OnUpdate (MobileSdk.WhoCalls.IBlackPoolRange p0);
 		
 	}
+#endif
 	
 	[global::Android.Runtime.Register ("com/daldario/whocalls/BlackPoolRangeListener", DoNotGenerateAcw=true)]
 	internal class IBlackPoolRangeListenerInvoker : Java.Lang.Object, IBlackPoolRangeListener {

@@ -158,7 +158,7 @@ using Java.Interop;
 					id_onException_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "onException", "(Ljava/lang/Exception;)V");
 				JValue* __args = stackalloc JValue [1];
 				// Null is sent to Java as a null reference, so onException can receive null.
-				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) p0).Handle);
 				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onException_Ljava_lang_Exception_, __args);
 			}
 

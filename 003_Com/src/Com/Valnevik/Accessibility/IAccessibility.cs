@@ -9,7 +9,7 @@ namespace Com.Valnevik.Accessibility
     /// Register attribute ties it to a JNI name, signature and the invoker handler used when Java
     /// calls into a managed implementation.
     /// </summary>
-    [global::Android.Runtime.RegisterAttribute("com/valnevik/accessibility/Accessibility", IsInterface=true, DoNotGenerateAcw=true)]
+    [global::Android.Runtime.RegisterAttribute("com/valnevik/accessibility/Accessibility", "", "Com.Valnevik.Accessibility.IAccessibilityInvoker")]
 	public interface IAccessibility : global::Android.Runtime.IJavaObject {
 		AccessibilityStatus CurrentStatus {
 			[global::Android.Runtime.RegisterAttribute("getCurrentStatus", "()Lcom/valnevik/accessibility/AccessibilityStatus;", "GetGetCurrentStatusHandler:Com.Valnevik.Accessibility.IAccessibilityInvoker, WhoCallsSDK")]

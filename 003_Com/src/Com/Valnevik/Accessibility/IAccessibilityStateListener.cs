@@ -7,7 +7,7 @@ namespace Com.Valnevik.Accessibility
     /// <summary>
     /// Managed view of the Java callback interface that receives accessibility on/off changes.
     /// </summary>
-    [global::Android.Runtime.RegisterAttribute("com/valnevik/accessibility/AccessibilityStateListener", IsInterface=true, DoNotGenerateAcw=true)]
+    [global::Android.Runtime.RegisterAttribute("com/valnevik/accessibility/AccessibilityStateListener", "", "Com.Valnevik.Accessibility.IAccessibilityStateListenerInvoker")]
 	public interface IAccessibilityStateListener : global::Android.Runtime.IJavaObject {
 
 		[global::Android.Runtime.RegisterAttribute("onAccessibilityStateChanged", "(Z)V", "GetOnAccessibilityStateChanged_ZHandler:Com.Valnevik.Accessibility.IAccessibilityStateListenerInvoker, WhoCallsSDK")]

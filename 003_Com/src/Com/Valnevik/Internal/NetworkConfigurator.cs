@@ -38,7 +38,7 @@ namespace Com.Valnevik.Internal
 		internal NetworkConfigurator (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.valnevik.internal']/class[@name='NetworkConfigurator']/method[@name='getInstance' and count(parameter)=0]"
-		public static global::Com.Valnevik.Internal.NetworkConfigurator? Instance {
+		public static unsafe global::Com.Valnevik.Internal.NetworkConfigurator? Instance {
 			[Register ("getInstance", "()Lcom/valnevik/internal/NetworkConfigurator;", "GetGetInstanceHandler")]
 			get {
 				const string __id = "getInstance.()Lcom/valnevik/internal/NetworkConfigurator;";
@@ -54,7 +54,7 @@ namespace Com.Valnevik.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.valnevik.internal']/class[@name='NetworkConfigurator']/method[@name='isCurrentNetworkSafe' and count(parameter)=0]"
-		public bool IsCurrentNetworkSafe {
+		public unsafe bool IsCurrentNetworkSafe {
 			[Register ("isCurrentNetworkSafe", "()Z", "GetIsCurrentNetworkSafeHandler")]
 			get {
 				const string __id = "isCurrentNetworkSafe.()Z";

@@ -57,7 +57,7 @@ namespace Com.Valnevik.Internal
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.valnevik.internal']/class[@name='ServiceLocatorStatusProvider']/method[@name='getInstance' and count(parameter)=0]"
-		public static global::Com.Valnevik.Internal.ServiceLocatorStatusProvider? Instance {
+		public static unsafe global::Com.Valnevik.Internal.ServiceLocatorStatusProvider? Instance {
 			[Register ("getInstance", "()Lcom/valnevik/internal/ServiceLocatorStatusProvider;", "GetGetInstanceHandler")]
 			get {
 				const string __id = "getInstance.()Lcom/valnevik/internal/ServiceLocatorStatusProvider;";

@@ -2,13 +2,11 @@ using Android.Runtime;
 using Java.Interop;
 using System;
 
-namespace MobileSdk.NormeRix.LibPhoneNumber
+namespace MobileSdk.WhoCalls.LibPhoneNumber
 {
-    [global::Android.Runtime.Register ("com/google/i18n/phonenumbers/Phonemetadata", DoNotGenerateAcw=true)]
 
     public sealed partial class Phonemetadata : global::Java.Lang.Object {
 
-        [global::Android.Runtime.Register ("com/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc", DoNotGenerateAcw=true)]
         public partial class PhoneNumberDesc : global::Java.Lang.Object, global::Java.IO.IExternalizable {
 
 #pragma warning disable 0169
@@ -33,12 +31,12 @@ namespace MobileSdk.NormeRix.LibPhoneNumber
             /// </summary>
             static IntPtr n_AddPossibleLength_I (IntPtr jnienv, IntPtr native__this, int p0)
             {
-                return global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).AddPossibleLength (p0));
+                return global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).AddPossibleLength (p0));
             }
 #pragma warning restore 0169
 
             [Register ("addPossibleLength", "(I)Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;", "GetAddPossibleLength_IHandler")]
-            public unsafe virtual global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc AddPossibleLength (int p0)
+            public unsafe virtual global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc AddPossibleLength (int p0)
             {
                 const string __id = "addPossibleLength.(I)Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;";
                 // One JNI argument slot on the stack; it lives only for this call, which suits the
@@ -49,7 +47,7 @@ namespace MobileSdk.NormeRix.LibPhoneNumber
                 // wrapper, which frees it, so the handle must not be deleted here as well. The
                 // Java method returns a record, so calls can be chained, as in
                 // d.AddPossibleLength(7).AddPossibleLength(8).
-                return global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
 #pragma warning disable 0169
@@ -66,17 +64,17 @@ namespace MobileSdk.NormeRix.LibPhoneNumber
             /// </summary>
             static IntPtr n_AddPossibleLengthLocalOnly_I (IntPtr jnienv, IntPtr native__this, int p0)
             {
-                return global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).AddPossibleLengthLocalOnly (p0));
+                return global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).AddPossibleLengthLocalOnly (p0));
             }
 #pragma warning restore 0169
 
             [Register ("addPossibleLengthLocalOnly", "(I)Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;", "GetAddPossibleLengthLocalOnly_IHandler")]
-            public unsafe virtual global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc AddPossibleLengthLocalOnly (int p0)
+            public unsafe virtual global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc AddPossibleLengthLocalOnly (int p0)
             {
                 const string __id = "addPossibleLengthLocalOnly.(I)Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;";
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 __args [0] = new JniArgumentValue (p0);
-                return global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
 #pragma warning disable 0169
@@ -89,16 +87,16 @@ namespace MobileSdk.NormeRix.LibPhoneNumber
 
             static IntPtr n_ClearExampleNumber (IntPtr jnienv, IntPtr native__this)
             {
-                return global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).ClearExampleNumber ());
+                return global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).ClearExampleNumber ());
             }
 #pragma warning restore 0169
 
             [Register ("clearExampleNumber", "()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;", "GetClearExampleNumberHandler")]
-            public unsafe virtual global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc ClearExampleNumber ()
+            public unsafe virtual global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc ClearExampleNumber ()
             {
                 const string __id = "clearExampleNumber.()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;";
                 // A null argument array is passed because the Java method takes no parameters.
-                return global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
 #pragma warning disable 0169
@@ -111,15 +109,15 @@ namespace MobileSdk.NormeRix.LibPhoneNumber
 
             static IntPtr n_ClearNationalNumberPattern (IntPtr jnienv, IntPtr native__this)
             {
-                return global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).ClearNationalNumberPattern ());
+                return global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).ClearNationalNumberPattern ());
             }
 #pragma warning restore 0169
 
             [Register ("clearNationalNumberPattern", "()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;", "GetClearNationalNumberPatternHandler")]
-            public unsafe virtual global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc ClearNationalNumberPattern ()
+            public unsafe virtual global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc ClearNationalNumberPattern ()
             {
                 const string __id = "clearNationalNumberPattern.()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;";
-                return global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
 #pragma warning disable 0169
@@ -132,15 +130,15 @@ namespace MobileSdk.NormeRix.LibPhoneNumber
 
             static IntPtr n_ClearPossibleLength (IntPtr jnienv, IntPtr native__this)
             {
-                return global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).ClearPossibleLength ());
+                return global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).ClearPossibleLength ());
             }
 #pragma warning restore 0169
 
             [Register ("clearPossibleLength", "()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;", "GetClearPossibleLengthHandler")]
-            public unsafe virtual global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc ClearPossibleLength ()
+            public unsafe virtual global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc ClearPossibleLength ()
             {
                 const string __id = "clearPossibleLength.()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;";
-                return global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
 #pragma warning disable 0169
@@ -153,15 +151,15 @@ namespace MobileSdk.NormeRix.LibPhoneNumber
 
             static IntPtr n_ClearPossibleLengthLocalOnly (IntPtr jnienv, IntPtr native__this)
             {
-                return global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).ClearPossibleLengthLocalOnly ());
+                return global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).ClearPossibleLengthLocalOnly ());
             }
 #pragma warning restore 0169
 
             [Register ("clearPossibleLengthLocalOnly", "()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;", "GetClearPossibleLengthLocalOnlyHandler")]
-            public unsafe virtual global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc ClearPossibleLengthLocalOnly ()
+            public unsafe virtual global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc ClearPossibleLengthLocalOnly ()
             {
                 const string __id = "clearPossibleLengthLocalOnly.()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;";
-                return global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
 #pragma warning disable 0169
@@ -174,15 +172,15 @@ namespace MobileSdk.NormeRix.LibPhoneNumber
 
             static IntPtr n_ClearPossibleNumberPattern (IntPtr jnienv, IntPtr native__this)
             {
-                return global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).ClearPossibleNumberPattern ());
+                return global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).ClearPossibleNumberPattern ());
             }
 #pragma warning restore 0169
 
             [Register ("clearPossibleNumberPattern", "()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;", "GetClearPossibleNumberPatternHandler")]
-            public unsafe virtual global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc ClearPossibleNumberPattern ()
+            public unsafe virtual global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc ClearPossibleNumberPattern ()
             {
                 const string __id = "clearPossibleNumberPattern.()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;";
-                return global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
 #pragma warning disable 0169
@@ -199,15 +197,15 @@ namespace MobileSdk.NormeRix.LibPhoneNumber
             /// </summary>
             static bool n_ExactlySameAs_Lcom_google_i18n_phonenumbers_Phonemetadata_PhoneNumberDesc_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
             {
-                global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc __this = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-                global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc p0 = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (native_p0, JniHandleOwnership.DoNotTransfer);
+                global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc __this = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc p0 = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (native_p0, JniHandleOwnership.DoNotTransfer);
                 bool __ret = __this.ExactlySameAs (p0);
                 return __ret;
             }
 #pragma warning restore 0169
 
             [Register ("exactlySameAs", "(Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;)Z", "GetExactlySameAs_Lcom_google_i18n_phonenumbers_Phonemetadata_PhoneNumberDesc_Handler")]
-            public unsafe virtual bool ExactlySameAs (global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc p0)
+            public unsafe virtual bool ExactlySameAs (global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc p0)
             {
                 const string __id = "exactlySameAs.(Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;)Z";
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -233,7 +231,7 @@ namespace MobileSdk.NormeRix.LibPhoneNumber
             /// </summary>
             static int n_GetPossibleLength_I (IntPtr jnienv, IntPtr native__this, int p0)
             {
-                return global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).GetPossibleLength (p0);
+                return global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).GetPossibleLength (p0);
             }
 #pragma warning restore 0169
 
@@ -258,7 +256,7 @@ namespace MobileSdk.NormeRix.LibPhoneNumber
 
             static int n_GetPossibleLengthLocalOnly_I (IntPtr jnienv, IntPtr native__this, int p0)
             {
-                return global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).GetPossibleLengthLocalOnly (p0);
+                return global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).GetPossibleLengthLocalOnly (p0);
             }
 #pragma warning restore 0169
 
@@ -278,12 +276,12 @@ namespace MobileSdk.NormeRix.LibPhoneNumber
             /// managed type.
             /// </summary>
             [Register ("newBuilder", "()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc$Builder;", "")]
-            public unsafe static global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc.Builder NewBuilder ()
+            public unsafe static global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc.Builder NewBuilder ()
             {
                 const string __id = "newBuilder.()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc$Builder;";
                 // A static call, so no instance is needed; the new builder's local reference is
                 // handed to the returned wrapper.
-                return global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc.Builder> (_members.StaticMethods.InvokeObjectMethod (__id, null).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc.Builder> (_members.StaticMethods.InvokeObjectMethod (__id, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
 #pragma warning disable 0169
@@ -300,7 +298,7 @@ namespace MobileSdk.NormeRix.LibPhoneNumber
             /// </summary>
             static void n_ReadExternal_Ljava_io_ObjectInput_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
             {
-                global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc __this = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc __this = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
                 global::Java.IO.IObjectInput p0 = global::Java.Lang.Object.GetObject<global::Java.IO.IObjectInput> (native_p0, JniHandleOwnership.DoNotTransfer);
                 __this.ReadExternal (p0);
             }
@@ -327,7 +325,7 @@ namespace MobileSdk.NormeRix.LibPhoneNumber
 
             static IntPtr n_SetExampleNumber_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
             {
-                global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc __this = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc __this = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
                 // The Java string is copied into a managed string. DoNotTransfer leaves the
                 // caller's local reference to the caller.
                 string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -336,7 +334,7 @@ namespace MobileSdk.NormeRix.LibPhoneNumber
 #pragma warning restore 0169
 
             [Register ("setExampleNumber", "(Ljava/lang/String;)Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;", "GetSetExampleNumber_Ljava_lang_String_Handler")]
-            public unsafe virtual global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc SetExampleNumber (string p0)
+            public unsafe virtual global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc SetExampleNumber (string p0)
             {
                 const string __id = "setExampleNumber.(Ljava/lang/String;)Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;";
                 // NewString makes a local reference that this method owns. The finally block below
@@ -349,7 +347,7 @@ namespace MobileSdk.NormeRix.LibPhoneNumber
                     var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
                     // The returned record takes over its own local reference. That reference is
                     // separate from native_p0, which is still freed below.
-                    return global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 } finally {
                     JNIEnv.DeleteLocalRef (native_p0);
                 }
@@ -365,14 +363,14 @@ namespace MobileSdk.NormeRix.LibPhoneNumber
 
             static IntPtr n_SetNationalNumberPattern_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
             {
-                global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc __this = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc __this = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
                 string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
                 return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.SetNationalNumberPattern (p0));
             }
 #pragma warning restore 0169
 
             [Register ("setNationalNumberPattern", "(Ljava/lang/String;)Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;", "GetSetNationalNumberPattern_Ljava_lang_String_Handler")]
-            public unsafe virtual global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc SetNationalNumberPattern (string p0)
+            public unsafe virtual global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc SetNationalNumberPattern (string p0)
             {
                 const string __id = "setNationalNumberPattern.(Ljava/lang/String;)Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;";
                 // Same ownership pattern as SetExampleNumber: the method creates the string
@@ -382,7 +380,7 @@ namespace MobileSdk.NormeRix.LibPhoneNumber
                     JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                     __args [0] = new JniArgumentValue (native_p0);
                     var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-                    return global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 } finally {
                     JNIEnv.DeleteLocalRef (native_p0);
                 }
@@ -398,14 +396,14 @@ namespace MobileSdk.NormeRix.LibPhoneNumber
 
             static IntPtr n_SetPossibleNumberPattern_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
             {
-                global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc __this = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc __this = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
                 string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
                 return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.SetPossibleNumberPattern (p0));
             }
 #pragma warning restore 0169
 
             [Register ("setPossibleNumberPattern", "(Ljava/lang/String;)Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;", "GetSetPossibleNumberPattern_Ljava_lang_String_Handler")]
-            public unsafe virtual global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc SetPossibleNumberPattern (string p0)
+            public unsafe virtual global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc SetPossibleNumberPattern (string p0)
             {
                 const string __id = "setPossibleNumberPattern.(Ljava/lang/String;)Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;";
                 // Same ownership pattern: the method creates the string reference and frees it in
@@ -415,7 +413,7 @@ namespace MobileSdk.NormeRix.LibPhoneNumber
                     JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                     __args [0] = new JniArgumentValue (native_p0);
                     var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-                    return global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 } finally {
                     JNIEnv.DeleteLocalRef (native_p0);
                 }
@@ -455,7 +453,7 @@ namespace MobileSdk.NormeRix.LibPhoneNumber
             /// </summary>
             static void n_WriteExternal_Ljava_io_ObjectOutput_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
             {
-                global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc __this = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc __this = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
                 global::Java.IO.IObjectOutput p0 = global::Java.Lang.Object.GetObject<global::Java.IO.IObjectOutput> (native_p0, JniHandleOwnership.DoNotTransfer);
                 __this.WriteExternal (p0);
             }
@@ -475,10 +473,10 @@ namespace MobileSdk.NormeRix.LibPhoneNumber
             /// match a member of that class exactly, name plus JNI signature, or the lookup fails
             /// when it is first called.
             /// </summary>
-            internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc", typeof (global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc));
+            internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc", typeof (global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc));
 
             [global::Android.Runtime.Register ("com/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc$Builder", DoNotGenerateAcw=true)]
-            public sealed partial class Builder : global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc {
+            public sealed partial class Builder : global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc {
 
                 /// <summary>
                 /// new hides the parent's class_ref and _members so the builder resolves methods on
@@ -514,7 +512,7 @@ namespace MobileSdk.NormeRix.LibPhoneNumber
                 /// Each nested binding keeps its own peer-member table; sharing the parent's table
                 /// would look up methods on the wrong Java class.
                 /// </summary>
-                internal new static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc$Builder", typeof (global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc.Builder));
+                internal new static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc$Builder", typeof (global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc.Builder));
 
                 /// <summary>
                 /// Used when an existing Java builder is wrapped, for example the one NewBuilder
@@ -542,17 +540,17 @@ namespace MobileSdk.NormeRix.LibPhoneNumber
                 }
 
                 [Register ("build", "()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;", "")]
-                public unsafe global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc Build ()
+                public unsafe global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc Build ()
                 {
                     const string __id = "build.()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;";
 
                     // Invoked with InvokeAbstractObjectMethod, which dispatches on the Java object
                     // itself. The result is a record, not a builder.
-                    return global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
                 }
 
                 [Register ("mergeFrom", "(Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;)Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc$Builder;", "")]
-                public unsafe global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc.Builder MergeFrom (global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc p0)
+                public unsafe global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc.Builder MergeFrom (global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc p0)
                 {
                     const string __id = "mergeFrom.(Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;)Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc$Builder;";
                     JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -561,7 +559,7 @@ namespace MobileSdk.NormeRix.LibPhoneNumber
                     __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
                     // The Java method returns a builder, which allows chaining. The wrapper found
                     // for the returned handle takes over its local reference.
-                    global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc.Builder __rm = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc.Builder> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+                    global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc.Builder __rm = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc.Builder> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
                     return __rm;
                 }
 

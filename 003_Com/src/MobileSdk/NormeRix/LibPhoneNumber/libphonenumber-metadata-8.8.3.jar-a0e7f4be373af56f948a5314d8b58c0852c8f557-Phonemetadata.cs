@@ -2,17 +2,15 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace MobileSdk.NormeRix.LibPhoneNumber {
-	[global::Android.Runtime.Register ("com/google/i18n/phonenumbers/Phonemetadata", DoNotGenerateAcw=true)]
+namespace MobileSdk.WhoCalls.LibPhoneNumber {
 	public sealed partial class Phonemetadata : global::Java.Lang.Object {
 
-		[global::Android.Runtime.Register ("com/google/i18n/phonenumbers/Phonemetadata$PhoneMetadata", DoNotGenerateAcw=true)]
 		public partial class PhoneMetadata : global::Java.Lang.Object, global::Java.IO.IExternalizable {
 
 			static bool n_GetMainCountryForCode (IntPtr jnienv, IntPtr native__this) {
 				// The receiver handle comes from Java and is only borrowed, so DoNotTransfer keeps
 				// it from being released here.
-				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// A bool needs no reference handling; it goes back to JNI as a primitive value.
 				return __this.MainCountryForCode;
 			}
@@ -44,14 +42,14 @@ namespace MobileSdk.NormeRix.LibPhoneNumber {
 			}
 
 			static IntPtr n_GetMobile (IntPtr jnienv, IntPtr native__this) {
-				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// ToLocalJniHandle hands Java a new local reference to the descriptor; a null
 				// Mobile yields a null handle.
 				return JNIEnv.ToLocalJniHandle (__this.Mobile);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.i18n.phonenumbers']/class[@name='Phonemetadata']/class[@name='PhoneMetadata']/method[@name='getMobile' and count(parameter)=0]"
-			public unsafe virtual global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc Mobile {
+			public unsafe virtual global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc Mobile {
 				// Register ties this getter to the Java method and to the handler factory named in
 				// the third argument.
 				[global::Android.Runtime.Register ("getMobile", "()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;", "GetGetMobileHandler")]
@@ -63,7 +61,7 @@ namespace MobileSdk.NormeRix.LibPhoneNumber {
 						var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 						// The object result is a local reference that the wrapper takes over and
 						// releases.
-						return global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 					} finally {
 					}
 				}
@@ -76,7 +74,7 @@ namespace MobileSdk.NormeRix.LibPhoneNumber {
 			}
 
 			static IntPtr n_GetNationalPrefix (IntPtr jnienv, IntPtr native__this) {
-				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// NewString builds a new Java string from the managed value; ownership of that
 				// local reference passes to Java.
 				return JNIEnv.NewString (__this.NationalPrefix);
@@ -105,7 +103,7 @@ namespace MobileSdk.NormeRix.LibPhoneNumber {
 			}
 
 			static IntPtr n_GetNationalPrefixForParsing (IntPtr jnienv, IntPtr native__this) {
-				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// The managed string is copied into a new Java string returned as a local
 				// reference.
 				return JNIEnv.NewString (__this.NationalPrefixForParsing);
@@ -132,7 +130,7 @@ namespace MobileSdk.NormeRix.LibPhoneNumber {
 			}
 
 			static IntPtr n_GetNationalPrefixTransformRule (IntPtr jnienv, IntPtr native__this) {
-				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// A new Java string is created for the caller, which then owns its local
 				// reference.
 				return JNIEnv.NewString (__this.NationalPrefixTransformRule);
@@ -159,13 +157,13 @@ namespace MobileSdk.NormeRix.LibPhoneNumber {
 			}
 
 			static IntPtr n_GetNoInternationalDialling (IntPtr jnienv, IntPtr native__this) {
-				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// Returns a new local reference to the descriptor; ownership passes to Java.
 				return JNIEnv.ToLocalJniHandle (__this.NoInternationalDialling);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.i18n.phonenumbers']/class[@name='Phonemetadata']/class[@name='PhoneMetadata']/method[@name='getNoInternationalDialling' and count(parameter)=0]"
-			public unsafe virtual global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc NoInternationalDialling {
+			public unsafe virtual global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc NoInternationalDialling {
 				[global::Android.Runtime.Register ("getNoInternationalDialling", "()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;", "GetGetNoInternationalDiallingHandler")]
 				get {
 					const string __id = "getNoInternationalDialling.()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;";
@@ -173,7 +171,7 @@ namespace MobileSdk.NormeRix.LibPhoneNumber {
 						var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 						// The descriptor reference is transferred to the wrapper, which releases
 						// it.
-						return global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 					} finally {
 					}
 				}
@@ -186,20 +184,20 @@ namespace MobileSdk.NormeRix.LibPhoneNumber {
 			}
 
 			static IntPtr n_GetPager (IntPtr jnienv, IntPtr native__this) {
-				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// Hands the pager descriptor to Java as a new local reference.
 				return JNIEnv.ToLocalJniHandle (__this.Pager);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.i18n.phonenumbers']/class[@name='Phonemetadata']/class[@name='PhoneMetadata']/method[@name='getPager' and count(parameter)=0]"
-			public unsafe virtual global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc Pager {
+			public unsafe virtual global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc Pager {
 				[global::Android.Runtime.Register ("getPager", "()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;", "GetGetPagerHandler")]
 				get {
 					const string __id = "getPager.()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;";
 					try {
 						var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 						// Takes ownership of the returned local reference.
-						return global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 					} finally {
 					}
 				}
@@ -212,20 +210,20 @@ namespace MobileSdk.NormeRix.LibPhoneNumber {
 			}
 
 			static IntPtr n_GetPersonalNumber (IntPtr jnienv, IntPtr native__this) {
-				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// Returns the descriptor to Java as a new local reference.
 				return JNIEnv.ToLocalJniHandle (__this.PersonalNumber);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.i18n.phonenumbers']/class[@name='Phonemetadata']/class[@name='PhoneMetadata']/method[@name='getPersonalNumber' and count(parameter)=0]"
-			public unsafe virtual global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc PersonalNumber {
+			public unsafe virtual global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc PersonalNumber {
 				[global::Android.Runtime.Register ("getPersonalNumber", "()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;", "GetGetPersonalNumberHandler")]
 				get {
 					const string __id = "getPersonalNumber.()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;";
 					try {
 						var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 						// The returned local reference is consumed by the wrapper.
-						return global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 					} finally {
 					}
 				}
@@ -238,7 +236,7 @@ namespace MobileSdk.NormeRix.LibPhoneNumber {
 			}
 
 			static IntPtr n_GetPreferredExtnPrefix (IntPtr jnienv, IntPtr native__this) {
-				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// Creates a Java string copy for the Java caller.
 				return JNIEnv.NewString (__this.PreferredExtnPrefix);
 			}
@@ -264,7 +262,7 @@ namespace MobileSdk.NormeRix.LibPhoneNumber {
 			}
 
 			static IntPtr n_GetPreferredInternationalPrefix (IntPtr jnienv, IntPtr native__this) {
-				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// Creates a new Java string that the caller then owns.
 				return JNIEnv.NewString (__this.PreferredInternationalPrefix);
 			}
@@ -290,20 +288,20 @@ namespace MobileSdk.NormeRix.LibPhoneNumber {
 			}
 
 			static IntPtr n_GetPremiumRate (IntPtr jnienv, IntPtr native__this) {
-				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// Passes the premium-rate descriptor back as a new local reference.
 				return JNIEnv.ToLocalJniHandle (__this.PremiumRate);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.i18n.phonenumbers']/class[@name='Phonemetadata']/class[@name='PhoneMetadata']/method[@name='getPremiumRate' and count(parameter)=0]"
-			public unsafe virtual global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc PremiumRate {
+			public unsafe virtual global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc PremiumRate {
 				[global::Android.Runtime.Register ("getPremiumRate", "()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;", "GetGetPremiumRateHandler")]
 				get {
 					const string __id = "getPremiumRate.()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;";
 					try {
 						var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 						// The wrapper takes over and releases the returned reference.
-						return global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 					} finally {
 					}
 				}
@@ -316,20 +314,20 @@ namespace MobileSdk.NormeRix.LibPhoneNumber {
 			}
 
 			static IntPtr n_GetSharedCost (IntPtr jnienv, IntPtr native__this) {
-				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// Returned to Java as a fresh local reference.
 				return JNIEnv.ToLocalJniHandle (__this.SharedCost);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.i18n.phonenumbers']/class[@name='Phonemetadata']/class[@name='PhoneMetadata']/method[@name='getSharedCost' and count(parameter)=0]"
-			public unsafe virtual global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc SharedCost {
+			public unsafe virtual global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc SharedCost {
 				[global::Android.Runtime.Register ("getSharedCost", "()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;", "GetGetSharedCostHandler")]
 				get {
 					const string __id = "getSharedCost.()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;";
 					try {
 						var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 						// Ownership of the local reference moves to the wrapper.
-						return global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 					} finally {
 					}
 				}
@@ -342,20 +340,20 @@ namespace MobileSdk.NormeRix.LibPhoneNumber {
 			}
 
 			static IntPtr n_GetShortCode (IntPtr jnienv, IntPtr native__this) {
-				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// Returned to Java as a fresh local reference.
 				return JNIEnv.ToLocalJniHandle (__this.ShortCode);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.i18n.phonenumbers']/class[@name='Phonemetadata']/class[@name='PhoneMetadata']/method[@name='getShortCode' and count(parameter)=0]"
-			public unsafe virtual global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc ShortCode {
+			public unsafe virtual global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc ShortCode {
 				[global::Android.Runtime.Register ("getShortCode", "()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;", "GetGetShortCodeHandler")]
 				get {
 					const string __id = "getShortCode.()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;";
 					try {
 						var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 						// The returned local reference is released by the wrapper.
-						return global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 					} finally {
 					}
 				}
@@ -368,20 +366,20 @@ namespace MobileSdk.NormeRix.LibPhoneNumber {
 			}
 
 			static IntPtr n_GetStandardRate (IntPtr jnienv, IntPtr native__this) {
-				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// Returned to Java as a fresh local reference.
 				return JNIEnv.ToLocalJniHandle (__this.StandardRate);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.i18n.phonenumbers']/class[@name='Phonemetadata']/class[@name='PhoneMetadata']/method[@name='getStandardRate' and count(parameter)=0]"
-			public unsafe virtual global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc StandardRate {
+			public unsafe virtual global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc StandardRate {
 				[global::Android.Runtime.Register ("getStandardRate", "()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;", "GetGetStandardRateHandler")]
 				get {
 					const string __id = "getStandardRate.()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;";
 					try {
 						var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 						// Takes ownership of the returned local reference.
-						return global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 					} finally {
 					}
 				}
@@ -394,20 +392,20 @@ namespace MobileSdk.NormeRix.LibPhoneNumber {
 			}
 
 			static IntPtr n_GetTollFree (IntPtr jnienv, IntPtr native__this) {
-				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// Returned to Java as a fresh local reference.
 				return JNIEnv.ToLocalJniHandle (__this.TollFree);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.i18n.phonenumbers']/class[@name='Phonemetadata']/class[@name='PhoneMetadata']/method[@name='getTollFree' and count(parameter)=0]"
-			public unsafe virtual global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc TollFree {
+			public unsafe virtual global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc TollFree {
 				[global::Android.Runtime.Register ("getTollFree", "()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;", "GetGetTollFreeHandler")]
 				get {
 					const string __id = "getTollFree.()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;";
 					try {
 						var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 						// The local reference is consumed while wrapping.
-						return global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 					} finally {
 					}
 				}
@@ -420,20 +418,20 @@ namespace MobileSdk.NormeRix.LibPhoneNumber {
 			}
 
 			static IntPtr n_GetUan (IntPtr jnienv, IntPtr native__this) {
-				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// Returned to Java as a fresh local reference.
 				return JNIEnv.ToLocalJniHandle (__this.Uan);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.i18n.phonenumbers']/class[@name='Phonemetadata']/class[@name='PhoneMetadata']/method[@name='getUan' and count(parameter)=0]"
-			public unsafe virtual global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc Uan {
+			public unsafe virtual global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc Uan {
 				[global::Android.Runtime.Register ("getUan", "()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;", "GetGetUanHandler")]
 				get {
 					const string __id = "getUan.()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;";
 					try {
 						var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 						// Takes ownership of the returned local reference.
-						return global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 					} finally {
 					}
 				}
@@ -446,20 +444,20 @@ namespace MobileSdk.NormeRix.LibPhoneNumber {
 			}
 
 			static IntPtr n_GetVoicemail (IntPtr jnienv, IntPtr native__this) {
-				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// Returned to Java as a fresh local reference.
 				return JNIEnv.ToLocalJniHandle (__this.Voicemail);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.i18n.phonenumbers']/class[@name='Phonemetadata']/class[@name='PhoneMetadata']/method[@name='getVoicemail' and count(parameter)=0]"
-			public unsafe virtual global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc Voicemail {
+			public unsafe virtual global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc Voicemail {
 				[global::Android.Runtime.Register ("getVoicemail", "()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;", "GetGetVoicemailHandler")]
 				get {
 					const string __id = "getVoicemail.()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;";
 					try {
 						var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 						// The local reference is consumed while wrapping.
-						return global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 					} finally {
 					}
 				}
@@ -472,20 +470,20 @@ namespace MobileSdk.NormeRix.LibPhoneNumber {
 			}
 
 			static IntPtr n_GetVoip (IntPtr jnienv, IntPtr native__this) {
-				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// Returned to Java as a fresh local reference.
 				return JNIEnv.ToLocalJniHandle (__this.Voip);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.i18n.phonenumbers']/class[@name='Phonemetadata']/class[@name='PhoneMetadata']/method[@name='getVoip' and count(parameter)=0]"
-			public unsafe virtual global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc Voip {
+			public unsafe virtual global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc Voip {
 				[global::Android.Runtime.Register ("getVoip", "()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;", "GetGetVoipHandler")]
 				get {
 					const string __id = "getVoip.()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneNumberDesc;";
 					try {
 						var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 						// Takes ownership of the returned local reference.
-						return global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneNumberDesc> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 					} finally {
 					}
 				}
@@ -506,10 +504,10 @@ namespace MobileSdk.NormeRix.LibPhoneNumber {
 			/// subclass or override routes the call through the managed virtual.
 			/// </summary>
 			static IntPtr n_AddIntlNumberFormat_Lcom_google_i18n_phonenumbers_Phonemetadata_NumberFormat_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0) {
-				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// The argument handle belongs to the Java caller, so it is wrapped with
 				// DoNotTransfer and never released here; a null handle yields a null NumberFormat.
-				var p0 = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.NumberFormat> (native_p0, JniHandleOwnership.DoNotTransfer);
+				var p0 = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.NumberFormat> (native_p0, JniHandleOwnership.DoNotTransfer);
 				// The managed result goes back to Java as a new local reference, which Java then
 				// owns.
 				return JNIEnv.ToLocalJniHandle (__this.AddIntlNumberFormat (p0));
@@ -517,7 +515,7 @@ namespace MobileSdk.NormeRix.LibPhoneNumber {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.i18n.phonenumbers']/class[@name='Phonemetadata']/class[@name='PhoneMetadata']/method[@name='addIntlNumberFormat' and count(parameter)=1 and parameter[1][@type='com.google.i18n.phonenumbers.Phonemetadata.NumberFormat']]"
 			[global::Android.Runtime.Register ("addIntlNumberFormat", "(Lcom/google/i18n/phonenumbers/Phonemetadata$NumberFormat;)Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneMetadata;", "GetAddIntlNumberFormat_Lcom_google_i18n_phonenumbers_Phonemetadata_NumberFormat_Handler")]
-			public unsafe virtual global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneMetadata AddIntlNumberFormat (global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.NumberFormat p0) {
+			public unsafe virtual global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneMetadata AddIntlNumberFormat (global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.NumberFormat p0) {
 				// Method key in "name.signature" form used by the member cache; it must stay in
 				// step with the Register attribute above.
 				const string __id = "addIntlNumberFormat.(Lcom/google/i18n/phonenumbers/Phonemetadata$NumberFormat;)Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneMetadata;";
@@ -534,7 +532,7 @@ namespace MobileSdk.NormeRix.LibPhoneNumber {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 					// The returned local reference is handed to the wrapper (TransferLocalRef), so
 					// it is released here and must not be deleted again by the caller.
-					return global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneMetadata> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneMetadata> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -549,10 +547,10 @@ namespace MobileSdk.NormeRix.LibPhoneNumber {
 			}
 
 			static IntPtr n_AddNumberFormat_Lcom_google_i18n_phonenumbers_Phonemetadata_NumberFormat_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0) {
-				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// Borrowed argument handle: wrapped with DoNotTransfer so the Java caller keeps
 				// ownership.
-				var p0 = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.NumberFormat> (native_p0, JniHandleOwnership.DoNotTransfer);
+				var p0 = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.NumberFormat> (native_p0, JniHandleOwnership.DoNotTransfer);
 				// Converts the managed return value into a fresh local reference for the Java
 				// side.
 				return JNIEnv.ToLocalJniHandle (__this.AddNumberFormat (p0));
@@ -560,7 +558,7 @@ namespace MobileSdk.NormeRix.LibPhoneNumber {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.i18n.phonenumbers']/class[@name='Phonemetadata']/class[@name='PhoneMetadata']/method[@name='addNumberFormat' and count(parameter)=1 and parameter[1][@type='com.google.i18n.phonenumbers.Phonemetadata.NumberFormat']]"
 			[global::Android.Runtime.Register ("addNumberFormat", "(Lcom/google/i18n/phonenumbers/Phonemetadata$NumberFormat;)Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneMetadata;", "GetAddNumberFormat_Lcom_google_i18n_phonenumbers_Phonemetadata_NumberFormat_Handler")]
-			public unsafe virtual global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneMetadata AddNumberFormat (global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.NumberFormat p0) {
+			public unsafe virtual global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneMetadata AddNumberFormat (global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.NumberFormat p0) {
 				// Must stay identical to the JNI signature in the Register attribute, or lookup
 				// fails.
 				const string __id = "addNumberFormat.(Lcom/google/i18n/phonenumbers/Phonemetadata$NumberFormat;)Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneMetadata;";
@@ -572,7 +570,7 @@ namespace MobileSdk.NormeRix.LibPhoneNumber {
 					// for Java subclasses.
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 					// The result is a local reference whose ownership moves to the wrapper.
-					return global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneMetadata> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneMetadata> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -591,7 +589,7 @@ namespace MobileSdk.NormeRix.LibPhoneNumber {
 			/// owned.
 			/// </summary>
 			static IntPtr n_ClearIntlNumberFormat (IntPtr jnienv, IntPtr native__this) {
-				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// The returned metadata is passed back as a new local reference, which Java now
 				// owns.
 				return JNIEnv.ToLocalJniHandle (__this.ClearIntlNumberFormat ());
@@ -599,13 +597,13 @@ namespace MobileSdk.NormeRix.LibPhoneNumber {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.i18n.phonenumbers']/class[@name='Phonemetadata']/class[@name='PhoneMetadata']/method[@name='clearIntlNumberFormat' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("clearIntlNumberFormat", "()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneMetadata;", "GetClearIntlNumberFormatHandler")]
-			public unsafe virtual global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneMetadata ClearIntlNumberFormat () {
+			public unsafe virtual global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneMetadata ClearIntlNumberFormat () {
 				// Name and signature key; changing either breaks the Java method lookup.
 				const string __id = "clearIntlNumberFormat.()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneMetadata;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 					// Takes ownership of the returned local reference while wrapping it.
-					return global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneMetadata> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneMetadata> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -624,20 +622,20 @@ namespace MobileSdk.NormeRix.LibPhoneNumber {
 			/// Java.
 			/// </summary>
 			static IntPtr n_ClearLeadingZeroPossible (IntPtr jnienv, IntPtr native__this) {
-				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var __this = global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// The result is converted into a local reference for the Java caller.
 				return JNIEnv.ToLocalJniHandle (__this.ClearLeadingZeroPossible ());
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.i18n.phonenumbers']/class[@name='Phonemetadata']/class[@name='PhoneMetadata']/method[@name='clearLeadingZeroPossible' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("clearLeadingZeroPossible", "()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneMetadata;", "GetClearLeadingZeroPossibleHandler")]
-			public unsafe virtual global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneMetadata ClearLeadingZeroPossible () {
+			public unsafe virtual global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneMetadata ClearLeadingZeroPossible () {
 				// Key must match the registered JNI signature exactly.
 				const string __id = "clearLeadingZeroPossible.()Lcom/google/i18n/phonenumbers/Phonemetadata$PhoneMetadata;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 					// The returned local reference is consumed here (TransferLocalRef).
-					return global::Java.Lang.Object.GetObject<global::MobileSdk.NormeRix.LibPhoneNumber.Phonemetadata.PhoneMetadata> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.LibPhoneNumber.Phonemetadata.PhoneMetadata> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

@@ -225,6 +225,7 @@ namespace Com.Daldario.Whocalls.Callfilterstatistics {
 
 }
 namespace Com.Valnevik {
+#if false // second copy: Com/Valnevik/IForegroundRequest.cs builds it with its Invoker
 	/// <summary>
 	/// Callback implemented by the app; the boolean result is passed back to the Java caller.
 	/// </summary>
@@ -235,6 +236,7 @@ namespace Com.Valnevik {
 		bool MoveAppToForeground ();
 
 	}
+#endif
 
 	[Register ("com/valnevik/ProxyAuthRequestListener", "", "Com.Valnevik.IProxyAuthRequestListenerInvoker")]
 	public interface IProxyAuthRequestListener : IJavaObject, IDisposable {
@@ -247,6 +249,34 @@ namespace Com.Valnevik {
 		void OnProxyAuthRequired ();
 
 	}
+
+	[global::Android.Runtime.Register ("mono/com/valnevik/ProxyAuthRequestListenerImplementor")]
+	internal sealed partial class IProxyAuthRequestListenerImplementor : global::Java.Lang.Object, IProxyAuthRequestListener {
+		object sender;
+
+		public IProxyAuthRequestListenerImplementor (object sender) : base (
+				global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/valnevik/ProxyAuthRequestListenerImplementor", "()V"),
+				JniHandleOwnership.TransferLocalRef)
+		{
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			this.sender = sender;
+		}
+
+		public global::System.EventHandler Handler;
+
+		public void OnProxyAuthRequired ()
+		{
+			var __h = Handler;
+			if (__h != null)
+				__h (sender, new global::System.EventArgs ());
+		}
+
+		internal static bool __IsEmpty (IProxyAuthRequestListenerImplementor value)
+		{
+			return value.Handler == null;
+		}
+	}
+
 
 	[Register ("com/valnevik/SdkInitEventHandler", "", "Com.Valnevik.ISdkInitEventHandlerInvoker")]
 	public interface ISdkInitEventHandler : IJavaObject, IDisposable {
@@ -262,6 +292,7 @@ namespace Com.Valnevik {
 
 }
 namespace Com.Valnevik.Accessibility {
+#if false // second copy: Com/Valnevik/Accessibility/IAccessibility.cs builds it with its Invoker
 	[Register ("com/valnevik/accessibility/Accessibility", "", "Com.Valnevik.Accessibility.IAccessibilityInvoker")]
 	public interface IAccessibility : IJavaObject, IDisposable {
 		
@@ -291,7 +322,9 @@ namespace Com.Valnevik.Accessibility {
 		void SetStateListener (IAccessibilityStateListener p0);
 
 	}
+#endif
 
+#if false // second copy: Com/Valnevik/Accessibility/IAccessibilityStateListener.cs builds it with its Invoker
 	[Register ("com/valnevik/accessibility/AccessibilityStateListener", "", "Com.Valnevik.Accessibility.IAccessibilityStateListenerInvoker")]
 	public interface IAccessibilityStateListener : IJavaObject, IDisposable {
 		
@@ -299,9 +332,11 @@ namespace Com.Valnevik.Accessibility {
 		void OnAccessibilityStateChanged (bool p0);
 
 	}
+#endif
 
 }
 namespace Com.Valnevik.Alarms {
+#if false // second copy: Com/Valnevik/Alarms/com.valnevik.alarms.AlarmHandler.cs builds it with its Invoker
 	[Register ("com/valnevik/alarms/AlarmHandler", "", "Com.Valnevik.Alarms.IAlarmHandlerInvoker")]
 	public interface IAlarmHandler : IJavaObject, IDisposable {
 		
@@ -313,6 +348,7 @@ namespace Com.Valnevik.Alarms {
 		void HandleAlarm (Android.Content.Context p0, Android.Content.Intent p1);
 
 	}
+#endif
 
 }
 namespace Com.Valnevik.Fingerprint {
@@ -341,6 +377,34 @@ namespace Com.Valnevik.Fingerprint {
 		void OnFingerprintChanged ();
 
 	}
+
+	[global::Android.Runtime.Register ("mono/com/valnevik/fingerprint/OnFingerprintChangedListenerImplementor")]
+	internal sealed partial class IOnFingerprintChangedListenerImplementor : global::Java.Lang.Object, IOnFingerprintChangedListener {
+		object sender;
+
+		public IOnFingerprintChangedListenerImplementor (object sender) : base (
+				global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/valnevik/fingerprint/OnFingerprintChangedListenerImplementor", "()V"),
+				JniHandleOwnership.TransferLocalRef)
+		{
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			this.sender = sender;
+		}
+
+		public global::System.EventHandler Handler;
+
+		public void OnFingerprintChanged ()
+		{
+			var __h = Handler;
+			if (__h != null)
+				__h (sender, new global::System.EventArgs ());
+		}
+
+		internal static bool __IsEmpty (IOnFingerprintChangedListenerImplementor value)
+		{
+			return value.Handler == null;
+		}
+	}
+
 
 }
 namespace Com.Valnevik.Handlers {

@@ -1,5 +1,4 @@
 using System;
-using Com.Valnevik.Schedule;
 using Java.Interop;
 using Android.Runtime;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Com.Valnevik.Schedule;
 using Java.Interop;
 using Android.Runtime;
 

@@ -1,5 +1,4 @@
 using System;
-using Com.Valnevik.Ipm;
 using Java.Interop;
 using Android.Runtime;
 

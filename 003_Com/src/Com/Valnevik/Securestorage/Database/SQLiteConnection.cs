@@ -47,7 +47,7 @@ namespace Com.Valnevik.Securestorage.Database {
 		}
 
 		// Metadata.xml XPath method reference: path="/package/class[@name='SQLiteConnection']/method[@name='getConnectionId' and count(parameter)=0]"
-		public int ConnectionId {
+		public unsafe int ConnectionId {
 			[Register ("getConnectionId", "()I", "GetGetConnectionIdHandler")]
 			get {
 				const string __id = "getConnectionId.()I";
@@ -61,7 +61,7 @@ namespace Com.Valnevik.Securestorage.Database {
 		}
 
 		// Metadata.xml XPath method reference: path="/package/class[@name='SQLiteConnection']/method[@name='isPrimaryConnection' and count(parameter)=0]"
-		public bool IsPrimaryConnection {
+		public unsafe bool IsPrimaryConnection {
 			[Register ("isPrimaryConnection", "()Z", "GetIsPrimaryConnectionHandler")]
 			get {
 				const string __id = "isPrimaryConnection.()Z";

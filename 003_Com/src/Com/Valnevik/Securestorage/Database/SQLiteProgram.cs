@@ -12,7 +12,7 @@ namespace Com.Valnevik.Securestorage.Database {
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.valnevik.securestorage.database']/class[@name='SQLiteProgram']/method[@name='getConnectionFlags' and count(parameter)=0]"
-		protected int ConnectionFlags {
+		protected unsafe int ConnectionFlags {
 			[Register ("getConnectionFlags", "()I", "GetGetConnectionFlagsHandler")]
 			get {
 				return _members.InstanceMethods.InvokeNonvirtualInt32Method ("getConnectionFlags.()I", this, null);
@@ -21,7 +21,7 @@ namespace Com.Valnevik.Securestorage.Database {
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.valnevik.securestorage.database']/class[@name='SQLiteProgram']/method[@name='getSession' and count(parameter)=0]"
-		protected global::Com.Valnevik.Securestorage.Database.SQLiteSession Session {
+		protected unsafe global::Com.Valnevik.Securestorage.Database.SQLiteSession Session {
 			[Register ("getSession", "()Lcom/valnevik/securestorage/database/SQLiteSession;", "GetGetSessionHandler")]
 			get {
 				// The returned local reference is handed to GetObject with TransferLocalRef, which

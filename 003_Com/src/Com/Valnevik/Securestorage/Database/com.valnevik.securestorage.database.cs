@@ -93,7 +93,7 @@ namespace Com.Valnevik.Securestorage.Database
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.valnevik.securestorage.database']/class[@name='SQLiteSession']/method[@name='hasConnection' and count(parameter)=0]"
 		[Register ("hasConnection", "()Z", "GetHasConnectionHandler")]
-		public bool HasConnection {
+		public unsafe bool HasConnection {
 			get {
 				// Each id has the form "javaName.jniSignature". Both parts must match the Java
 				// member exactly, or the lookup fails at run time rather than at build time.
@@ -108,7 +108,7 @@ namespace Com.Valnevik.Securestorage.Database
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.valnevik.securestorage.database']/class[@name='SQLiteSession']/method[@name='hasNestedTransaction' and count(parameter)=0]"
 		[Register ("hasNestedTransaction", "()Z", "GetHasNestedTransactionHandler")]
-		public bool HasNestedTransaction {
+		public unsafe bool HasNestedTransaction {
 			get {
 				const string __id = "hasNestedTransaction.()Z";
 				try {
@@ -120,7 +120,7 @@ namespace Com.Valnevik.Securestorage.Database
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.valnevik.securestorage.database']/class[@name='SQLiteSession']/method[@name='hasTransaction' and count(parameter)=0]"
 		[Register ("hasTransaction", "()Z", "GetHasTransactionHandler")]
-		public bool HasTransaction {
+		public unsafe bool HasTransaction {
 			get {
 				const string __id = "hasTransaction.()Z";
 				try {

@@ -35,7 +35,7 @@ namespace Com.Daldario.Components.Accessibility.Config {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.daldario.components.accessibility.config']/class[@name='AccessibilityConfigurationFactory']/method[@name='create' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
 		[Register ("create", "(Landroid/content/Context;)Lcom/daldario/components/accessibility/config/AccessibilityConfiguration;", "")]
-		public static unsafe global::Com.Daldario.Components.Accessibility.IAccessibilityConfiguration Create (global::Android.Content.Context p0)
+		public static unsafe global::Com.Daldario.Components.Accessibility.Config.IAccessibilityConfiguration Create (global::Android.Content.Context p0)
 		{
 			// A null context is passed to Java as null, and the Java create method decides what
 			// happens then.
@@ -44,7 +44,7 @@ namespace Com.Daldario.Components.Accessibility.Config {
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("create.(Landroid/content/Context;)Lcom/daldario/components/accessibility/config/AccessibilityConfiguration;", __args);
 			// The result is wrapped as the interface type and takes ownership of the returned
 			// local reference. A null return from Java gives a null result.
-			return global::Java.Lang.Object.GetObject<global::Com.Daldario.Components.Accessibility.IAccessibilityConfiguration> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Daldario.Components.Accessibility.Config.IAccessibilityConfiguration> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 	}

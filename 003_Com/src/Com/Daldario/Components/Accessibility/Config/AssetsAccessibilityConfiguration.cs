@@ -10,7 +10,7 @@ namespace Com.Daldario.Components.Accessibility.Config {
 	/// subclasses.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/daldario/components/accessibility/config/AssetsAccessibilityConfiguration", DoNotGenerateAcw=true)]
-	public class AssetsAccessibilityConfiguration : global::Java.Lang.Object, global::Com.Daldario.Components.Accessibility.IAccessibilityConfiguration {
+	public class AssetsAccessibilityConfiguration : global::Java.Lang.Object, global::Com.Daldario.Components.Accessibility.Config.IAccessibilityConfiguration {
 
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/daldario/components/accessibility/config/AssetsAccessibilityConfiguration", typeof (AssetsAccessibilityConfiguration));
 
@@ -132,7 +132,7 @@ namespace Com.Daldario.Components.Accessibility.Config {
 	/// straight to the Java object, and no managed override is possible.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/daldario/components/accessibility/config/DefaultAccessibilityConfiguration", DoNotGenerateAcw=true)]
-	public sealed class DefaultAccessibilityConfiguration : global::Java.Lang.Object, global::Com.Daldario.Components.Accessibility.IAccessibilityConfiguration {
+	public sealed class DefaultAccessibilityConfiguration : global::Java.Lang.Object, global::Com.Daldario.Components.Accessibility.Config.IAccessibilityConfiguration {
 
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/daldario/components/accessibility/config/DefaultAccessibilityConfiguration", typeof (DefaultAccessibilityConfiguration));
 

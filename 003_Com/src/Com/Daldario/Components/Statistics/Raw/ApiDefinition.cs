@@ -9,7 +9,6 @@ using Java.Net;
 using Java.Nio.Charset;
 using Java.Text;
 using Java.Util;
-using WhoCallsSDK;
 
 
 namespace Com.Daldario.Components.Statistics.Raw

@@ -1,0 +1,62 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace MobileSdk.WhoCalls.Managers {
+
+	[global::Android.Runtime.Register ("com/daldario/whocalls/managers/BlackListManager", "", "MobileSdk.WhoCalls.Managers.IBlackListManagerInvoker")]
+	public partial interface IBlackListManager : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
+	}
+
+	[global::Android.Runtime.Register ("com/daldario/whocalls/managers/BlackListManager", DoNotGenerateAcw=true)]
+	internal class IBlackListManagerInvoker : global::Java.Lang.Object, global::MobileSdk.WhoCalls.Managers.IBlackListManager {
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/daldario/whocalls/managers/BlackListManager", typeof (IBlackListManagerInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static global::MobileSdk.WhoCalls.Managers.IBlackListManager GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::MobileSdk.WhoCalls.Managers.IBlackListManager> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+							JNIEnv.GetClassNameFromInstance (handle), "com.daldario.whocalls.managers.BlackListManager"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IBlackListManagerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+	}
+}
