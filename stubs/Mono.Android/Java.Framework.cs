@@ -93,6 +93,84 @@ namespace Java.IO
 	[Register ("java/io/Closeable", "", "Java.IO.ICloseableInvoker")]
 	public partial interface ICloseable : IJavaObject
 	{
+		[Register ("close", "()V", "GetCloseHandler:Java.IO.ICloseableInvoker, Mono.Android")]
+		void Close ();
+	}
+
+	[global::Android.Runtime.Register ("java/io/Closeable", DoNotGenerateAcw=true)]
+	internal class ICloseableInvoker : global::Java.Lang.Object, global::Java.IO.ICloseable {
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("java/io/Closeable", typeof (ICloseableInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static global::Java.IO.ICloseable GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Java.IO.ICloseable> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+							JNIEnv.GetClassNameFromInstance (handle), "java.io.Closeable"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public ICloseableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate cb_Close;
+#pragma warning disable 0169
+		static Delegate GetCloseHandler ()
+		{
+			if (cb_Close == null)
+				cb_Close = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_Close);
+			return cb_Close;
+		}
+
+		static void n_Close (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Java.IO.ICloseable> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.Close ();
+		}
+#pragma warning restore 0169
+
+		IntPtr id_Close;
+		public unsafe void Close ()
+		{
+			if (id_Close == IntPtr.Zero)
+				id_Close = JNIEnv.GetMethodID (class_ref, "close", "()V");
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_Close);
+		}
+
 	}
 
 	[Register ("java/io/Serializable", "", "Java.IO.ISerializableInvoker")]
@@ -156,6 +234,140 @@ namespace Java.Util
 	[Register ("java/util/Iterator", "", "Java.Util.IIteratorInvoker")]
 	public partial interface IIterator : IJavaObject
 	{
+		bool HasNext { [Register ("hasNext", "()Z", "GetHasNextHandler:Java.Util.IIteratorInvoker, Mono.Android")] get; }
+
+		[Register ("next", "()Ljava/lang/Object;", "GetNextHandler:Java.Util.IIteratorInvoker, Mono.Android")]
+		Java.Lang.Object Next ();
+
+		[Register ("remove", "()V", "GetRemoveHandler:Java.Util.IIteratorInvoker, Mono.Android")]
+		void Remove ();
+	}
+
+	[global::Android.Runtime.Register ("java/util/Iterator", DoNotGenerateAcw=true)]
+	internal class IIteratorInvoker : global::Java.Lang.Object, global::Java.Util.IIterator {
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("java/util/Iterator", typeof (IIteratorInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static global::Java.Util.IIterator GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Java.Util.IIterator> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+							JNIEnv.GetClassNameFromInstance (handle), "java.util.Iterator"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IIteratorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate cb_HasNext;
+#pragma warning disable 0169
+		static Delegate GetHasNextHandler ()
+		{
+			if (cb_HasNext == null)
+				cb_HasNext = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_HasNext);
+			return cb_HasNext;
+		}
+
+		static bool n_HasNext (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Java.Util.IIterator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.HasNext;
+		}
+#pragma warning restore 0169
+
+		static Delegate cb_Next;
+#pragma warning disable 0169
+		static Delegate GetNextHandler ()
+		{
+			if (cb_Next == null)
+				cb_Next = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_Next);
+			return cb_Next;
+		}
+
+		static IntPtr n_Next (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Java.Util.IIterator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Next ());
+		}
+#pragma warning restore 0169
+
+		IntPtr id_Next;
+		public unsafe Java.Lang.Object Next ()
+		{
+			if (id_Next == IntPtr.Zero)
+				id_Next = JNIEnv.GetMethodID (class_ref, "next", "()Ljava/lang/Object;");
+			var __ret = global::Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_Next), JniHandleOwnership.TransferLocalRef);
+			return __ret;
+		}
+
+		static Delegate cb_Remove;
+#pragma warning disable 0169
+		static Delegate GetRemoveHandler ()
+		{
+			if (cb_Remove == null)
+				cb_Remove = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_Remove);
+			return cb_Remove;
+		}
+
+		static void n_Remove (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Java.Util.IIterator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.Remove ();
+		}
+#pragma warning restore 0169
+
+		IntPtr id_Remove;
+		public unsafe void Remove ()
+		{
+			if (id_Remove == IntPtr.Zero)
+				id_Remove = JNIEnv.GetMethodID (class_ref, "remove", "()V");
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_Remove);
+		}
+
+		IntPtr id_HasNext;
+		public unsafe bool HasNext {
+			get {
+					if (id_HasNext == IntPtr.Zero)
+						id_HasNext = JNIEnv.GetMethodID (class_ref, "hasNext", "()Z");
+					var __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_HasNext);
+					return __ret;
+			}
+		}
+
 	}
 }
 

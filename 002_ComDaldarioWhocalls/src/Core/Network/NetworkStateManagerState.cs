@@ -1,0 +1,54 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Daldario.Whocalls.Core.Network {
+
+	[global::Android.Runtime.Register ("com/daldario/whocalls/core/network/NetworkStateManager$State", DoNotGenerateAcw=true)]
+	public sealed partial class NetworkStateManagerState : global::Java.Lang.Enum {
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/daldario/whocalls/core/network/NetworkStateManager$State", typeof (NetworkStateManagerState));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal NetworkStateManagerState (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/daldario/whocalls/core/network/NetworkStateManager$State;", "")]
+		public static unsafe NetworkStateManagerState ValueOf (string p0)
+		{
+			const string __id = "valueOf.(Ljava/lang/String;)Lcom/daldario/whocalls/core/network/NetworkStateManager$State;";
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+				__args [0] = new global::Java.Interop.JniArgumentValue (native_p0);
+				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
+				return global::Java.Lang.Object.GetObject<NetworkStateManagerState> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[global::Android.Runtime.Register ("values", "()[Lcom/daldario/whocalls/core/network/NetworkStateManager$State;", "")]
+		public static unsafe NetworkStateManagerState[] Values ()
+		{
+			const string __id = "values.()[Lcom/daldario/whocalls/core/network/NetworkStateManager$State;";
+			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
+			return (NetworkStateManagerState[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (NetworkStateManagerState));
+		}
+	}
+}
