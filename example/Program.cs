@@ -1,5 +1,6 @@
 // An app's use of the bindings, run on the stand-in Java side (stubs/Mono.Android): the device's
 // part, delivering callbacks, is played through JavaHost.Call.
+using Com.Daldario.Whocalls;
 using Com.Galrinix;
 using StandIn;
 
@@ -10,6 +11,13 @@ JavaHost.Call (conversion, "onAttributionFailure", "(Ljava/lang/String;)V", "no 
 
 var purchases = new PurchaseListener ();
 JavaHost.Call (purchases, "onValidateInAppFailure", "(Ljava/lang/String;)V", "receipt not paid");
+
+// the caller-ID app's facade
+AndroidFacade.AcceptEula ();
+Console.WriteLine ("EULA accepted: " + AndroidFacade.IsEulaAccepted);
+Console.WriteLine ("licence activation answered " + AndroidFacade.ActivateLicenceByCodeForKashell ("0000-0000") + ", active: " + AndroidFacade.IsLicenseActive);
+AndroidFacade.AddSpamNumber ("+15550100", "Robocaller", "calls at night");
+Console.WriteLine ("contact manager from the SDK: " + (AndroidFacade.SdkProvider.ContactManager != null));
 
 class ConversionListener : GalriNix2dXConversionCallback
 {

@@ -9,6 +9,7 @@ namespace Android.Content
 	public abstract partial class Context : Java.Lang.Object
 	{
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		protected Context () { }
 	}
 
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
@@ -80,12 +81,14 @@ namespace Android.App
 	public partial class Activity : Android.Content.Context
 	{
 		public Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public Activity () { }
 	}
 
 	[Register ("android/app/Application", DoNotGenerateAcw = true)]
 	public partial class Application : Android.Content.Context
 	{
 		public Application (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public Application () { }
 	}
 
 	[Register ("android/app/Service", DoNotGenerateAcw = true)]

@@ -388,7 +388,7 @@ namespace StandIn
 		static bool IsEnum (JClass c) => c.Managed != null && typeof (Java.Lang.Enum).IsAssignableFrom (c.Managed);
 
 		/// <summary>The constant <paramref name="name"/>; ordinals follow the order of the binding's static properties.</summary>
-		static JObject EnumConstant (JClass c, string name)
+		internal static JObject EnumConstant (JClass c, string name)
 		{
 			if (c.EnumConstants == null) {
 				c.EnumConstants = new List<JObject> ();

@@ -232,6 +232,26 @@ namespace StandIn
 		/// <summary>Managed code with its own Java class: neither a binding type nor part of this stand-in.</summary>
 		static bool IsManagedCode (Type t) => OwnRegister (t) == null && t.Assembly != typeof (JavaHost).Assembly;
 
+		/// <summary>A Java class that the stand-in's Java side defines itself (a library's own implementation class).</summary>
+		internal static JClass DefineClass (string name, string super, params string [] interfaces)
+		{
+			lock (gate) {
+				var c = ClassFor (name);
+				c.Super = ClassFor (super);
+				foreach (var i in interfaces)
+					if (!c.Interfaces.Contains (ClassFor (i)))
+						c.Interfaces.Add (ClassFor (i));
+				return c;
+			}
+		}
+
+		/// <summary>The one object of a stand-in class, made on first use and forgotten by Reset.</summary>
+		internal static JObject Single (JClass c) => c.Singleton ??= New (c);
+
+		internal static JObject Statics (string javaClass) => ClassFor (javaClass).Statics;
+
+		internal static string Str (object host) => (string) ToNet (host, "Ljava/lang/String;");
+
 		internal static JObject New (JClass c, object value = null)
 		{
 			var o = new JObject { Class = c, Value = value };
