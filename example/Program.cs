@@ -19,6 +19,11 @@ Console.WriteLine ("licence activation answered " + AndroidFacade.ActivateLicenc
 AndroidFacade.AddSpamNumber ("+15550100", "Robocaller", "calls at night");
 Console.WriteLine ("contact manager from the SDK: " + (AndroidFacade.SdkProvider.ContactManager != null));
 
+// libphonenumber through the bindings
+var util = MobileSdk.WhoCalls.LibPhoneNumber.PhoneNumberUtil.Instance;
+var number = util.Parse ("020 7946 0958", "GB");
+Console.WriteLine ("parsed: " + util.Format (number, MobileSdk.WhoCalls.LibPhoneNumber.PhoneNumberUtil.PhoneNumberFormat.International));
+
 class ConversionListener : GalriNix2dXConversionCallback
 {
 	public override void OnInstallConversionDataLoaded (IDictionary<string, string> data)

@@ -40,6 +40,8 @@ namespace Java.Lang
 	[Register ("java/lang/StringBuilder", DoNotGenerateAcw = true)]
 	public sealed partial class StringBuilder : Java.Lang.Object
 	{
+		public StringBuilder () { }
+
 		public StringBuilder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
@@ -57,6 +59,85 @@ namespace Java.Lang
 	[Register ("java/lang/Iterable", "", "Java.Lang.IIterableInvoker")]
 	public partial interface IIterable : IJavaObject
 	{
+		[Register ("iterator", "()Ljava/util/Iterator;", "GetIteratorHandler:Java.Lang.IIterableInvoker, Mono.Android")]
+		Java.Util.IIterator Iterator ();
+	}
+
+	[global::Android.Runtime.Register ("java/lang/Iterable", DoNotGenerateAcw=true)]
+	internal class IIterableInvoker : global::Java.Lang.Object, global::Java.Lang.IIterable {
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("java/lang/Iterable", typeof (IIterableInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static global::Java.Lang.IIterable GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.IIterable> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+							JNIEnv.GetClassNameFromInstance (handle), "java.lang.Iterable"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IIterableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate cb_Iterator;
+#pragma warning disable 0169
+		static Delegate GetIteratorHandler ()
+		{
+			if (cb_Iterator == null)
+				cb_Iterator = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_Iterator);
+			return cb_Iterator;
+		}
+
+		static IntPtr n_Iterator (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Java.Lang.IIterable> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Iterator ());
+		}
+#pragma warning restore 0169
+
+		IntPtr id_Iterator;
+		public unsafe Java.Util.IIterator Iterator ()
+		{
+			if (id_Iterator == IntPtr.Zero)
+				id_Iterator = JNIEnv.GetMethodID (class_ref, "iterator", "()Ljava/util/Iterator;");
+			var __ret = global::Java.Lang.Object.GetObject<Java.Util.IIterator> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_Iterator), JniHandleOwnership.TransferLocalRef);
+			return __ret;
+		}
+
 	}
 
 	[Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
@@ -196,6 +277,21 @@ namespace Java.IO
 	[Register ("java/io/DataOutput", "", "Java.IO.IDataOutputInvoker")]
 	public partial interface IDataOutput : IJavaObject
 	{
+	}
+}
+
+namespace Java.IO
+{
+	[Register ("java/io/ObjectOutputStream", DoNotGenerateAcw = true)]
+	public partial class ObjectOutputStream : Java.Lang.Object, IObjectOutput
+	{
+		public ObjectOutputStream (System.IO.Stream output) : base (StandIn.JavaHost.NewStream ("java/io/ObjectOutputStream", output), JniHandleOwnership.TransferLocalRef) { }
+	}
+
+	[Register ("java/io/ObjectInputStream", DoNotGenerateAcw = true)]
+	public partial class ObjectInputStream : Java.Lang.Object, IObjectInput
+	{
+		public ObjectInputStream (System.IO.Stream input) : base (StandIn.JavaHost.NewStream ("java/io/ObjectInputStream", input), JniHandleOwnership.TransferLocalRef) { }
 	}
 }
 

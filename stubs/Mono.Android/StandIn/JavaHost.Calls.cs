@@ -41,6 +41,16 @@ namespace StandIn
 		static readonly Dictionary<string, Body> bodies = new Dictionary<string, Body> ();
 		static readonly Dictionary<(Type, string), Delegate> handlers = new Dictionary<(Type, string), Delegate> ();
 
+		internal delegate object AnyBody (JObject self, string name, string sig, object [] args);
+
+		/// <summary>What an AnyBody returns for a method it leaves to the plain Java object.</summary>
+		internal static readonly object Unhandled = new object ();
+
+		static readonly Dictionary<string, AnyBody> anyBodies = new Dictionary<string, AnyBody> ();
+
+		/// <summary>Registers a Java body for every method of a class that the body doesn't answer with Unhandled.</summary>
+		internal static void DefineAny (string javaClass, AnyBody body) => anyBodies [javaClass] = body;
+
 		/// <summary>Registers a Java body: <paramref name="member"/> is "name" or "name.(signature)".</summary>
 		internal static void Define (string javaClass, string member, Body body) => bodies [javaClass + "#" + member] = body;
 
@@ -185,6 +195,11 @@ namespace StandIn
 				foreach (var c in start.All ()) {
 					if (bodies.TryGetValue (c.Name + "#" + name + "." + sig, out var b) || bodies.TryGetValue (c.Name + "#" + name, out b))
 						return b (how == Dispatch.Static ? null : self, args);
+					if (anyBodies.TryGetValue (c.Name, out var any)) {
+						var r = any (how == Dispatch.Static ? null : self, name, sig, args);
+						if (r != Unhandled)
+							return r;
+					}
 				}
 				return Plain (how == Dispatch.Static ? cls.Statics : self, cls, name, sig, args, how == Dispatch.Static);
 			}
@@ -300,7 +315,14 @@ namespace StandIn
 			}
 			if (isStatic && name == "getInstance" && ps.Length == 0)
 				return cls.Singleton ??= New (ClassFor (ret.Substring (1, ret.Length - 2)));
+			if (isStatic && name == "newBuilder" && ps.Length == 0)
+				return New (ClassFor (ret.Substring (1, ret.Length - 2)));
 			switch (name) {
+			case "mergeFrom" when ps.Length == 1 && args [0] is JObject from:
+				foreach (var kv in from.Fields)
+					self.Fields [kv.Key] = kv.Value;
+				return fluent;
+			case "exactlySameAs" when ps.Length == 1:
 			case "equals" when ps.Length == 1: return PlainEquals (self, args [0]);
 			case "hashCode" when ps.Length == 0: return PlainHash (self);
 			case "toString" when ps.Length == 0: return NewString (PlainString (self));
@@ -322,6 +344,10 @@ namespace StandIn
 				self.Fields.Remove (Prop (name, 5));
 				return fluent;
 			}
+			if (name.Length > 4 && name.EndsWith ("Size") && ps.Length == 0 && ret == "I")
+				return List (self, name.Substring (0, name.Length - 4)).Count;
+			if (name.Length > 1 && name.EndsWith ("s") && ps.Length == 0 && ret == "Ljava/util/List;")
+				return ListObject (self, name.Substring (0, name.Length - 1));
 			if (name.Length > 3 && name.StartsWith ("has") && ps.Length == 0)
 				return self.Fields.ContainsKey (Prop (name, 3));
 			if (name.Length > 2 && name.StartsWith ("is") && ps.Length == 0)
