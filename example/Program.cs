@@ -19,6 +19,14 @@ Console.WriteLine ("licence activation answered " + AndroidFacade.ActivateLicenc
 AndroidFacade.AddSpamNumber ("+15550100", "Robocaller", "calls at night");
 Console.WriteLine ("contact manager from the SDK: " + (AndroidFacade.SdkProvider.ContactManager != null));
 
+// the caller-ID SDK: start it and look a caller up
+var managers = MobileSdk.WhoCalls.WhoCallsFactory.InitSdk (new Android.App.Application ())!.Managers;
+var caller = managers.ContactManager.GetContact ("(650) 253-0000");
+managers.CloudInfoManager.ReportSpam (caller);
+var answer = managers.CloudInfoManager.GetCloudInfo (caller, MobileSdk.WhoCalls.CloudInfoRequestCase.IncomingCall);
+var cloud = Java.Lang.Object.GetObject<MobileSdk.WhoCalls.ICloudInfo> (((Java.Lang.Object) answer.Result).Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+Console.WriteLine ($"caller {caller.E164PhoneNumber}: spam reported, global spammer = {cloud.IsGlobalSpammer}");
+
 // libphonenumber through the bindings
 var util = MobileSdk.WhoCalls.LibPhoneNumber.PhoneNumberUtil.Instance;
 var number = util.Parse ("020 7946 0958", "GB");
