@@ -42,4 +42,186 @@ namespace Com.Daldario.Components.Statistics.Ksnq2
 		void Save ();
 
 	}
+
+	[global::Android.Runtime.Register ("com/daldario/components/statistics/ksnq2/CytazoQ2SettingsProvider", DoNotGenerateAcw=true)]
+	internal class ICytazoQ2SettingsProviderInvoker : global::Java.Lang.Object, global::Com.Daldario.Components.Statistics.Ksnq2.ICytazoQ2SettingsProvider {
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/daldario/components/statistics/ksnq2/CytazoQ2SettingsProvider", typeof (ICytazoQ2SettingsProviderInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static global::Com.Daldario.Components.Statistics.Ksnq2.ICytazoQ2SettingsProvider GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Daldario.Components.Statistics.Ksnq2.ICytazoQ2SettingsProvider> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+							JNIEnv.GetClassNameFromInstance (handle), "com.daldario.components.statistics.ksnq2.CytazoQ2SettingsProvider"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public ICytazoQ2SettingsProviderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate cb_GetLastCytazoQualityStatisticsTimestamp;
+#pragma warning disable 0169
+		static Delegate GetGetLastCytazoQualityStatisticsTimestampHandler ()
+		{
+			if (cb_GetLastCytazoQualityStatisticsTimestamp == null)
+				cb_GetLastCytazoQualityStatisticsTimestamp = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, long>) n_GetLastCytazoQualityStatisticsTimestamp);
+			return cb_GetLastCytazoQualityStatisticsTimestamp;
+		}
+
+		static long n_GetLastCytazoQualityStatisticsTimestamp (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Daldario.Components.Statistics.Ksnq2.ICytazoQ2SettingsProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.LastCytazoQualityStatisticsTimestamp;
+		}
+#pragma warning restore 0169
+
+		static Delegate cb_SetLastCytazoQualityStatisticsTimestamp_J;
+#pragma warning disable 0169
+		static Delegate GetSetLastCytazoQualityStatisticsTimestamp_JHandler ()
+		{
+			if (cb_SetLastCytazoQualityStatisticsTimestamp_J == null)
+				cb_SetLastCytazoQualityStatisticsTimestamp_J = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, long>) n_SetLastCytazoQualityStatisticsTimestamp_J);
+			return cb_SetLastCytazoQualityStatisticsTimestamp_J;
+		}
+
+		static void n_SetLastCytazoQualityStatisticsTimestamp_J (IntPtr jnienv, IntPtr native__this, long value)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Daldario.Components.Statistics.Ksnq2.ICytazoQ2SettingsProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.LastCytazoQualityStatisticsTimestamp = value;
+		}
+#pragma warning restore 0169
+
+		static Delegate cb_GetSdkFirstStartTime;
+#pragma warning disable 0169
+		static Delegate GetGetSdkFirstStartTimeHandler ()
+		{
+			if (cb_GetSdkFirstStartTime == null)
+				cb_GetSdkFirstStartTime = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, long>) n_GetSdkFirstStartTime);
+			return cb_GetSdkFirstStartTime;
+		}
+
+		static long n_GetSdkFirstStartTime (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Daldario.Components.Statistics.Ksnq2.ICytazoQ2SettingsProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.SdkFirstStartTime;
+		}
+#pragma warning restore 0169
+
+		static Delegate cb_GetAlarmIntent_Landroid_content_Context_;
+#pragma warning disable 0169
+		static Delegate GetGetAlarmIntent_Landroid_content_Context_Handler ()
+		{
+			if (cb_GetAlarmIntent_Landroid_content_Context_ == null)
+				cb_GetAlarmIntent_Landroid_content_Context_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_GetAlarmIntent_Landroid_content_Context_);
+			return cb_GetAlarmIntent_Landroid_content_Context_;
+		}
+
+		static IntPtr n_GetAlarmIntent_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Daldario.Components.Statistics.Ksnq2.ICytazoQ2SettingsProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var p0 = global::Java.Lang.Object.GetObject<Context> (native_p0, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.GetAlarmIntent (p0));
+		}
+#pragma warning restore 0169
+
+		IntPtr id_GetAlarmIntent_Landroid_content_Context_;
+		public unsafe Intent GetAlarmIntent (Context p0)
+		{
+			if (id_GetAlarmIntent_Landroid_content_Context_ == IntPtr.Zero)
+				id_GetAlarmIntent_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "getAlarmIntent", "(Landroid/content/Context;)Landroid/content/Intent;");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			var __ret = global::Java.Lang.Object.GetObject<Intent> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetAlarmIntent_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.DeleteLocalRef (native_p0);
+			return __ret;
+		}
+
+		static Delegate cb_Save;
+#pragma warning disable 0169
+		static Delegate GetSaveHandler ()
+		{
+			if (cb_Save == null)
+				cb_Save = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_Save);
+			return cb_Save;
+		}
+
+		static void n_Save (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Daldario.Components.Statistics.Ksnq2.ICytazoQ2SettingsProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.Save ();
+		}
+#pragma warning restore 0169
+
+		IntPtr id_Save;
+		public unsafe void Save ()
+		{
+			if (id_Save == IntPtr.Zero)
+				id_Save = JNIEnv.GetMethodID (class_ref, "save", "()V");
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_Save);
+		}
+
+		IntPtr id_GetLastCytazoQualityStatisticsTimestamp;
+		IntPtr id_SetLastCytazoQualityStatisticsTimestamp_J;
+		public unsafe long LastCytazoQualityStatisticsTimestamp {
+			get {
+					if (id_GetLastCytazoQualityStatisticsTimestamp == IntPtr.Zero)
+						id_GetLastCytazoQualityStatisticsTimestamp = JNIEnv.GetMethodID (class_ref, "getLastCytazoQualityStatisticsTimestamp", "()J");
+					var __ret = JNIEnv.CallLongMethod (((global::Java.Lang.Object) this).Handle, id_GetLastCytazoQualityStatisticsTimestamp);
+					return __ret;
+			}
+			set {
+					if (id_SetLastCytazoQualityStatisticsTimestamp_J == IntPtr.Zero)
+						id_SetLastCytazoQualityStatisticsTimestamp_J = JNIEnv.GetMethodID (class_ref, "setLastCytazoQualityStatisticsTimestamp", "(J)V");
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_SetLastCytazoQualityStatisticsTimestamp_J, __args);
+			}
+		}
+
+		IntPtr id_GetSdkFirstStartTime;
+		public unsafe long SdkFirstStartTime {
+			get {
+					if (id_GetSdkFirstStartTime == IntPtr.Zero)
+						id_GetSdkFirstStartTime = JNIEnv.GetMethodID (class_ref, "getSdkFirstStartTime", "()J");
+					var __ret = JNIEnv.CallLongMethod (((global::Java.Lang.Object) this).Handle, id_GetSdkFirstStartTime);
+					return __ret;
+			}
+		}
+
+	}
 }
