@@ -8,6 +8,10 @@ namespace Java.Lang
 	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
 	public sealed partial class Integer : Java.Lang.Object
 	{
+		static readonly Java.Interop.JniPeerMembers _members = new XAPeerMembers ("java/lang/Integer", typeof (Integer));
+
+		public unsafe int IntValue () => _members.InstanceMethods.InvokeAbstractInt32Method ("intValue.()I", this, null);
+
 		public Integer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
@@ -472,6 +476,8 @@ namespace Org.Json
 	[Register ("org/json/JSONObject", DoNotGenerateAcw = true)]
 	public partial class JSONObject : Java.Lang.Object
 	{
+		public JSONObject (string json) : base (StandIn.JavaHost.NewJson (json), JniHandleOwnership.TransferLocalRef) { }
+
 		public JSONObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -39,6 +39,9 @@ namespace StandIn.Bodies
 			DefineClass ("java/io/ObjectOutputStream", "java/lang/Object", "java/io/ObjectOutput");
 			DefineClass ("java/io/ObjectInputStream", "java/lang/Object", "java/io/ObjectInput");
 
+			Define ("java/lang/Integer", "intValue", (self, a) => self.Value);
+			Define ("org/json/JSONObject", "toString", (self, a) => NewString (((System.Text.Json.Nodes.JsonNode) self.Value).ToJsonString ()));
+
 			var iterator = DefineClass ("standin/java/Iterator", "java/lang/Object", "java/util/Iterator");
 			foreach (var collection in new [] { "java/util/ArrayList", "java/util/HashSet" })
 				Define (collection, "iterator", (self, a) => New (iterator, ((IEnumerable) self.Value).GetEnumerator ()));
