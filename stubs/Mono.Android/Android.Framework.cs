@@ -15,7 +15,25 @@ namespace Android.Content
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
 	public partial class Intent : Java.Lang.Object
 	{
+		static readonly Java.Interop.JniPeerMembers _members = new XAPeerMembers ("android/content/Intent", typeof (Intent));
+
 		public Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public unsafe Intent (string action) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			SetHandle (JNIEnv.StartCreateInstance ("android/content/Intent", "(Ljava/lang/String;)V"), JniHandleOwnership.TransferLocalRef);
+			Action = action;
+		}
+
+		public unsafe string Action {
+			get => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getAction.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			set {
+				IntPtr native_value = JNIEnv.NewString (value);
+				Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue [1];
+				__args [0] = new Java.Interop.JniArgumentValue (native_value);
+				_members.InstanceMethods.InvokeVirtualObjectMethod ("setAction.(Ljava/lang/String;)Landroid/content/Intent;", this, __args);
+			}
+		}
 	}
 
 	[Register ("android/content/ContentResolver", DoNotGenerateAcw = true)]
@@ -57,6 +75,15 @@ namespace Android.Content
 
 		[Register ("onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V", "GetOnReceive_Landroid_content_Context_Landroid_content_Intent_Handler")]
 		public abstract void OnReceive (Context context, Intent intent);
+	}
+}
+
+namespace Android.Content
+{
+	[Register ("android/content/Context", DoNotGenerateAcw = true)]
+	internal sealed class ContextInvoker : Context
+	{
+		public ContextInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
 
@@ -115,6 +142,25 @@ namespace Android.App
 	}
 }
 
+namespace Android.App
+{
+	[Register ("android/app/Service", DoNotGenerateAcw = true)]
+	internal sealed class ServiceInvoker : Service
+	{
+		static readonly Java.Interop.JniPeerMembers _members = new XAPeerMembers ("android/app/Service", typeof (ServiceInvoker));
+
+		public ServiceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public override unsafe Android.OS.IBinder OnBind (Android.Content.Intent intent)
+		{
+			Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue [1];
+			__args [0] = new Java.Interop.JniArgumentValue (intent == null ? IntPtr.Zero : intent.Handle);
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("onBind.(Landroid/content/Intent;)Landroid/os/IBinder;", this, __args);
+			return GetObject<Android.OS.IBinder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
+}
+
 namespace Android.App.Job
 {
 	[Register ("android/app/job/JobParameters", DoNotGenerateAcw = true)]
@@ -130,6 +176,25 @@ namespace Android.AccessibilityServices
 	public abstract partial class AccessibilityService : Android.App.Service
 	{
 		protected AccessibilityService (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
+
+namespace Android.AccessibilityServices
+{
+	[Register ("android/accessibilityservice/AccessibilityService", DoNotGenerateAcw = true)]
+	internal sealed class AccessibilityServiceInvoker : AccessibilityService
+	{
+		static readonly Java.Interop.JniPeerMembers _members = new XAPeerMembers ("android/accessibilityservice/AccessibilityService", typeof (AccessibilityServiceInvoker));
+
+		public AccessibilityServiceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public override unsafe Android.OS.IBinder OnBind (Android.Content.Intent intent)
+		{
+			Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue [1];
+			__args [0] = new Java.Interop.JniArgumentValue (intent == null ? IntPtr.Zero : intent.Handle);
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("onBind.(Landroid/content/Intent;)Landroid/os/IBinder;", this, __args);
+			return GetObject<Android.OS.IBinder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
 	}
 }
 

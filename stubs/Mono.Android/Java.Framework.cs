@@ -10,6 +10,8 @@ namespace Java.Lang
 	{
 		static readonly Java.Interop.JniPeerMembers _members = new XAPeerMembers ("java/lang/Integer", typeof (Integer));
 
+		public Integer (int value) : base (StandIn.JavaHost.ToHostHandle (value), JniHandleOwnership.TransferLocalRef) { }
+
 		public unsafe int IntValue () => _members.InstanceMethods.InvokeAbstractInt32Method ("intValue.()I", this, null);
 
 		public Integer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }

@@ -44,7 +44,7 @@ namespace StandIn.Bodies
 
 		static JObject Iterator (IEnumerable<object> items) => New (Impl ("CloseableIterator"), items.ToList ().GetEnumerator ());
 
-		static string E164 (string number, string region)
+		internal static string E164 (string number, string region)
 		{
 			try {
 				var util = PhoneNumberUtil.GetInstance ();

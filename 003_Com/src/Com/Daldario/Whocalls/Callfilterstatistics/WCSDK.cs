@@ -1406,7 +1406,6 @@ namespace Com.Valnevik.Handlers {
 		void HandleApplicationChanges (Android.Content.Context p0, Android.Content.Intent p1);
 
 	}
-
 }
 namespace Com.Valnevik.Impl {
 	[Register ("com/valnevik/impl/AppForegroundControllerListener", "", "Com.Valnevik.Impl.IAppForegroundControllerListenerInvoker")]
