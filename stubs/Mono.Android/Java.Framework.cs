@@ -162,7 +162,21 @@ namespace Java.IO
 	[Register ("java/io/File", DoNotGenerateAcw = true)]
 	public partial class File : Java.Lang.Object
 	{
+		static readonly Java.Interop.JniPeerMembers _members = new XAPeerMembers ("java/io/File", typeof (File));
+
 		public File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public unsafe File (string pathname) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			IntPtr native_pathname = JNIEnv.NewString (pathname);
+			Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue [1];
+			__args [0] = new Java.Interop.JniArgumentValue (native_pathname);
+			var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;)V", GetType (), __args);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;)V", this, __args);
+		}
+
+		public unsafe string Path => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getPath.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("java/io/InputStream", DoNotGenerateAcw = true)]
@@ -306,7 +320,24 @@ namespace Java.Nio
 	[Register ("java/nio/ByteBuffer", DoNotGenerateAcw = true)]
 	public abstract partial class ByteBuffer : Java.Lang.Object
 	{
+		static readonly Java.Interop.JniPeerMembers _members = new XAPeerMembers ("java/nio/ByteBuffer", typeof (ByteBuffer));
+
 		protected ByteBuffer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public static unsafe ByteBuffer Allocate (int capacity)
+		{
+			Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue [1];
+			__args [0] = new Java.Interop.JniArgumentValue (capacity);
+			return GetObject<ByteBuffer> (_members.StaticMethods.InvokeObjectMethod ("allocate.(I)Ljava/nio/ByteBuffer;", __args).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		public unsafe ByteBuffer Flip () => GetObject<ByteBuffer> (_members.InstanceMethods.InvokeVirtualObjectMethod ("flip.()Ljava/nio/Buffer;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+	}
+
+	[Register ("java/nio/ByteBuffer", DoNotGenerateAcw = true)]
+	internal sealed class ByteBufferInvoker : ByteBuffer
+	{
+		public ByteBufferInvoker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
 
@@ -325,6 +356,7 @@ namespace Java.Util
 	public partial class Date : Java.Lang.Object
 	{
 		public Date (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public Date () { }
 	}
 
 	[Register ("java/util/HashSet", DoNotGenerateAcw = true)]
@@ -498,6 +530,58 @@ namespace Java.Util.Concurrent
 	[Register ("java/util/concurrent/ThreadFactory", "", "Java.Util.Concurrent.IThreadFactoryInvoker")]
 	public partial interface IThreadFactory : IJavaObject
 	{
+	}
+
+	[global::Android.Runtime.Register ("java/util/concurrent/ThreadFactory", DoNotGenerateAcw=true)]
+	internal class IThreadFactoryInvoker : global::Java.Lang.Object, global::Java.Util.Concurrent.IThreadFactory {
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("java/util/concurrent/ThreadFactory", typeof (IThreadFactoryInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static global::Java.Util.Concurrent.IThreadFactory GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Java.Util.Concurrent.IThreadFactory> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+							JNIEnv.GetClassNameFromInstance (handle), "java.util.concurrent.ThreadFactory"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IThreadFactoryInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
 	}
 
 	[Register ("java/util/concurrent/ScheduledExecutorService", "", "Java.Util.Concurrent.IScheduledExecutorServiceInvoker")]

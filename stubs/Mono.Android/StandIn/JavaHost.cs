@@ -229,8 +229,8 @@ namespace StandIn
 
 		internal static RegisterAttribute OwnRegister (Type t) => t.GetCustomAttribute<RegisterAttribute> (false);
 
-		/// <summary>Managed code with its own Java class: neither a binding type nor part of this stand-in.</summary>
-		static bool IsManagedCode (Type t) => OwnRegister (t) == null && t.Assembly != typeof (JavaHost).Assembly;
+		/// <summary>Managed code with its own Java class (a callable wrapper): neither a binding type nor part of this stand-in.</summary>
+		static bool IsManagedCode (Type t) => t.Assembly != typeof (JavaHost).Assembly && !(OwnRegister (t)?.DoNotGenerateAcw ?? false);
 
 		/// <summary>A Java class that the stand-in's Java side defines itself (a library's own implementation class).</summary>
 		internal static JClass DefineClass (string name, string super, params string [] interfaces)

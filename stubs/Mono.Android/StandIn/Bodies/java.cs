@@ -58,7 +58,7 @@ namespace StandIn.Bodies
 			});
 		}
 
-		static void WriteValue (BinaryWriter w, object v)
+		internal static void WriteValue (BinaryWriter w, object v)
 		{
 			switch (v) {
 			case null: w.Write ('n'); break;
@@ -81,7 +81,7 @@ namespace StandIn.Bodies
 			}
 		}
 
-		static object ReadValue (BinaryReader r)
+		internal static object ReadValue (BinaryReader r)
 		{
 			switch (r.ReadChar ()) {
 			case 'n': return null;

@@ -494,13 +494,12 @@ namespace Com.Valnevik.Internal {
 			}
 			remove {
 				// Removing a handler only detaches it from the shared implementor. __IsEmpty tells
-				// the helper when no handlers remain, and the third delegate throws
-				// NotSupportedException whenever it is invoked. RmNetworkStateListener is never
-				// called from this accessor.
+				// the helper when no handlers remain, and the third delegate then unregisters the
+				// implementor through RmNetworkStateListener.
 				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Valnevik.Internal.ValneVikConfigurator.INetworkStateListener, INetworkStateListenerImplementor>(
 				        ref weak_implementor_AddNetworkStateListener,
 				        INetworkStateListenerImplementor.__IsEmpty,
-				        (__v)   => throw new global::System.NotSupportedException ("Cannot unregister from Com.Valnevik.Internal.ValneVikConfigurator.INetworkStateListener.AddNetworkStateListener"),
+				        RmNetworkStateListener,
 				        (__i)   => __i.Handler -= value);
 			}
 		}
