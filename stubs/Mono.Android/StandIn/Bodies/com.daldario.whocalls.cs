@@ -42,7 +42,9 @@ namespace StandIn.Bodies
 
 		static List<object> Items (JObject o, string field) => (List<object>) ((JObject) (o.Fields.TryGetValue (field, out var l) ? l : o.Fields [field] = New (ClassFor ("java/util/ArrayList"), new List<object> ()))).Value;
 
-		static JObject Iterator (IEnumerable<object> items) => New (Impl ("CloseableIterator"), items.ToList ().GetEnumerator ());
+		/// <summary>A closeable iterator is the stand-in's Java iterator over a copy of the items.</summary>
+		static JObject Iterator (IEnumerable<object> items)
+			=> New (DefineClass ("standin/whocalls/CloseableIterator", "standin/java/Iterator", Pkg + "CloseableIterator"), items.ToList ().GetEnumerator ());
 
 		internal static string E164 (string number, string region)
 		{
@@ -181,19 +183,6 @@ namespace StandIn.Bodies
 			Define (book, "getPhoneBookInfoById", (self, a) => {
 				var ids = ((object []) ((JObject) a [0]).Value).Select (Str).ToList ();
 				return Iterator (contacts.Values.Where (c => ids.Contains (Str (c.Fields ["id"]))).Select (c => c.Fields ["phoneBookInfo"]));
-			});
-
-			var iterator = Impl ("CloseableIterator").Name;
-			Define (iterator, "hasNext", (self, a) => {
-				if (!self.Fields.ContainsKey ("next"))
-					self.Fields ["next"] = ((IEnumerator<object>) self.Value).MoveNext ();
-				return self.Fields ["next"];
-			});
-			Define (iterator, "next", (self, a) => {
-				if (!(bool) CallJava (self, "hasNext", "()Z"))
-					throw Throw ("java/util/NoSuchElementException", null);
-				self.Fields.Remove ("next");
-				return ((IEnumerator<object>) self.Value).Current;
 			});
 		}
 
