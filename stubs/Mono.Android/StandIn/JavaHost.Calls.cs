@@ -80,10 +80,12 @@ namespace StandIn
 			var (name, sig) = Split (encoded);
 			if (how == Dispatch.Virtual && self != null && self.GetType () != members.ManagedPeerType)
 				how = Dispatch.Nonvirtual;
+			var (ps, ret) = Sig (sig);
 			lock (gate) {
 				var cls = ClassFor (members.JniPeerTypeName);
 				var o = self == null ? null : Obj (self.PeerReference.Handle);
-				return Crossing (() => Invoke (o, cls, name, sig, Decode (p, Sig (sig).ps), how), Sig (sig).ret);
+				var args = Decode (p, ps);
+				return Crossing (() => Invoke (o, cls, name, sig, args, how), ret);
 			}
 		}
 
@@ -92,8 +94,9 @@ namespace StandIn
 			lock (gate) {
 				var m = (JMember) Resolve (id);
 				var o = m.Static ? null : Obj (self);
-				var args = Decode (p, Sig (m.Sig).ps);
-				return Crossing (() => Invoke (o, m.Class, m.Name, m.Sig, args, m.Static ? Dispatch.Static : how), Sig (m.Sig).ret);
+				var (ps, ret) = Sig (m.Sig);
+				var args = Decode (p, ps);
+				return Crossing (() => Invoke (o, m.Class, m.Name, m.Sig, args, m.Static ? Dispatch.Static : how), ret);
 			}
 		}
 
@@ -307,10 +310,13 @@ namespace StandIn
 				switch (name) {
 				case "name" when !isStatic: return self.Fields ["name"];
 				case "ordinal" when !isStatic: return self.Fields ["ordinal"];
-				case "values" when isStatic: EnumConstant (ec, null); return New (ClassFor ("[L" + ec.Name + ";"), ec.EnumConstants.Cast<object> ().ToArray ());
+				case "values" when isStatic:
+					EnumConstant (ec, null);
+					return New (ClassFor ("[L" + ec.Name + ";"), ec.EnumConstants.Cast<object> ().ToArray ());
 				case "valueOf" when isStatic && ps.Length == 1:
+					EnumConstant (ec, null);
 					var n = (string) ToNet (args [0], null);
-					return EnumConstant (ec, null) == null ? ec.EnumConstants.FirstOrDefault (e => (string) ToNet (e.Fields ["name"], null) == n) : null;
+					return ec.EnumConstants.FirstOrDefault (e => (string) ToNet (e.Fields ["name"], null) == n);
 				}
 			}
 			if (isStatic && name == "getInstance" && ps.Length == 0)
@@ -378,7 +384,8 @@ namespace StandIn
 			return n;
 		}
 
-		static List<object> List (JObject self, string field) => (List<object>) ListObject (self, field).Value;
+		/// <summary>The list an object keeps in <paramref name="field"/>, made empty on first use.</summary>
+		internal static List<object> List (JObject self, string field) => (List<object>) ListObject (self, field).Value;
 
 		static bool PlainEquals (JObject a, object other)
 		{

@@ -36,6 +36,7 @@ namespace StandIn
 				calls.Clear ();
 				foreach (var c in classes.Values) {
 					c.Statics.Fields.Clear ();
+					c.Statics.Value = null;
 					c.Singleton = null;
 				}
 				foreach (var reset in resets)
@@ -256,6 +257,14 @@ namespace StandIn
 		{
 			var o = new JObject { Class = c, Value = value };
 			o.Handle = Alloc (o);
+			return o;
+		}
+
+		/// <summary>A new object of class <paramref name="c"/> holding the given fields.</summary>
+		internal static JObject Make (JClass c, params (string field, object value) [] fields)
+		{
+			var o = New (c);
+			foreach (var (f, v) in fields) o.Fields [f] = v;
 			return o;
 		}
 

@@ -146,13 +146,8 @@ namespace StandIn.Bodies
 		static void Background ()
 		{
 			var alarms = "com/daldario/whocalls/alarms/WcAlarmsHandler";
-			JObject Intent (string action) {
-				var i = New (ClassFor ("android/content/Intent"));
-				i.Fields ["action"] = NewString (action);
-				return i;
-			}
-			Define (alarms, "getCytazoUpdateAlarmIntent", (self, a) => Intent ("com.daldario.whocalls.alarms.CYTAZO_UPDATE"));
-			Define (alarms, "getCytazoQualityAlarmIntent", (self, a) => Intent ("com.daldario.whocalls.alarms.CYTAZO_QUALITY"));
+			Define (alarms, "getCytazoUpdateAlarmIntent", (self, a) => ComValnevik.Intent ("com.daldario.whocalls.alarms.CYTAZO_UPDATE"));
+			Define (alarms, "getCytazoQualityAlarmIntent", (self, a) => ComValnevik.Intent ("com.daldario.whocalls.alarms.CYTAZO_QUALITY"));
 			Define ("com/daldario/whocalls/networkstatenotifiers/WcNetworkStateNotifierCreator", "getNetworkStateNotifier", (self, a) => Single (ClassFor ("com/valnevik/impl/NetworkStateNotifier")));
 
 			// the settings storage keeps what a service state saved and hands it back to load

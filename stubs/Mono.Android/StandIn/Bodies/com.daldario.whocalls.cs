@@ -33,15 +33,6 @@ namespace StandIn.Bodies
 
 		static JClass Impl (string name, string javaInterface = null) => DefineClass ("standin/whocalls/" + name, "java/lang/Object", javaInterface ?? Pkg + name);
 
-		static JObject Make (JClass c, params (string field, object value) [] fields)
-		{
-			var o = New (c);
-			foreach (var (f, v) in fields) o.Fields [f] = v;
-			return o;
-		}
-
-		static List<object> Items (JObject o, string field) => (List<object>) ((JObject) (o.Fields.TryGetValue (field, out var l) ? l : o.Fields [field] = New (ClassFor ("java/util/ArrayList"), new List<object> ()))).Value;
-
 		/// <summary>A closeable iterator is the stand-in's Java iterator over a copy of the items.</summary>
 		static JObject Iterator (IEnumerable<object> items)
 			=> New (DefineClass ("standin/whocalls/CloseableIterator", "standin/java/Iterator", Pkg + "CloseableIterator"), items.ToList ().GetEnumerator ());
@@ -56,13 +47,13 @@ namespace StandIn.Bodies
 			}
 		}
 
-		static string Digits (string number) => new string ((number ?? "").Where (char.IsDigit).ToArray ());
+		internal static string Digits (string number) => new string ((number ?? "").Where (char.IsDigit).ToArray ());
 
 		static JObject Constant (string enumClass, string name) => EnumConstant (ClassFor (Pkg + enumClass), name);
 
 		static void Tell (JObject manager, string listeners, string method, string sig, params object [] args)
 		{
-			foreach (var l in Items (manager, listeners).ToList ())
+			foreach (var l in List (manager, listeners).ToList ())
 				CallJava ((JObject) l, method, sig, args);
 		}
 
@@ -143,8 +134,8 @@ namespace StandIn.Bodies
 			var manager = Manager ("ContactManager").Class.Name;
 			Define (manager, "getContact", (self, a) => ContactFor (Str (a [0])));
 			Define (manager, "getContacts.()Lcom/daldario/whocalls/CloseableIterator;", (self, a) => Iterator (contacts.Values));
-			Define (manager, "addListener", (self, a) => { Items (self, "listeners").Add (a [0]); return null; });
-			Define (manager, "removeListener", (self, a) => Items (self, "listeners").Remove (a [0]));
+			Define (manager, "addListener", (self, a) => { List (self, "listeners").Add (a [0]); return null; });
+			Define (manager, "removeListener", (self, a) => List (self, "listeners").Remove (a [0]));
 			Define (manager, "loadPhoneBookInfo", (self, a) => {
 				foreach (var c in contacts.Values) {
 					((JObject) c.Fields ["phoneBookInfo"]).Fields ["status"] = Constant ("PhoneBookInfo$Status", "Loaded");
@@ -193,7 +184,7 @@ namespace StandIn.Bodies
 			var pool = Manager ("BlackPoolManager").Class.Name;
 			var range = Impl ("BlackPoolRange");
 			const string RangeSig = "(Lcom/daldario/whocalls/BlackPoolRange;)V";
-			JObject Find (JObject self, object from, object to) => Items (self, "ranges").Cast<JObject> ().FirstOrDefault (r => Str (r.Fields ["from"]) == Str (from) && Str (r.Fields ["to"]) == Str (to));
+			JObject Find (JObject self, object from, object to) => List (self, "ranges").Cast<JObject> ().FirstOrDefault (r => Str (r.Fields ["from"]) == Str (from) && Str (r.Fields ["to"]) == Str (to));
 			bool Contains (JObject r, string number) {
 				var d = Digits (number);
 				return d.Length > 0 && long.Parse (d) >= (long) r.Fields ["longPhoneNumberFrom"] && long.Parse (d) <= (long) r.Fields ["longPhoneNumberTo"];
@@ -206,12 +197,12 @@ namespace StandIn.Bodies
 				r.Fields ["comment"] = a [2];
 				r.Fields ["userData"] = a [3];
 			}
-			Define (pool, "addListener", (self, a) => { Items (self, "listeners").Add (a [0]); return null; });
-			Define (pool, "removeListener", (self, a) => Items (self, "listeners").Remove (a [0]));
+			Define (pool, "addListener", (self, a) => { List (self, "listeners").Add (a [0]); return null; });
+			Define (pool, "removeListener", (self, a) => List (self, "listeners").Remove (a [0]));
 			Define (pool, "add", (self, a) => {
 				var r = New (range);
 				Fill (r, a);
-				Items (self, "ranges").Add (r);
+				List (self, "ranges").Add (r);
 				Tell (self, "listeners", "onAdd", RangeSig, r);
 				return null;
 			});
@@ -225,14 +216,14 @@ namespace StandIn.Bodies
 			});
 			Define (pool, "remove", (self, a) => {
 				var r = Find (self, a [0], a [1]);
-				if (r != null && Items (self, "ranges").Remove (r))
+				if (r != null && List (self, "ranges").Remove (r))
 					Tell (self, "listeners", "onRemove", RangeSig, r);
 				return null;
 			});
 			Define (pool, "getEntry", (self, a) => Find (self, a [0], a [1]));
-			Define (pool, "getBlackPoolRanges", (self, a) => New (ClassFor ("[L" + Pkg + "BlackPoolRange;"), Items (self, "ranges").ToArray ()));
-			Define (pool, "containsIntersections.(Ljava/lang/String;)Z", (self, a) => Items (self, "ranges").Cast<JObject> ().Any (r => Contains (r, Str (a [0]))));
-			Define (pool, "containsIntersections.(Lcom/daldario/whocalls/Contact;)Z", (self, a) => Items (self, "ranges").Cast<JObject> ().Any (r => Contains (r, E164Of ((JObject) a [0]))));
+			Define (pool, "getBlackPoolRanges", (self, a) => New (ClassFor ("[L" + Pkg + "BlackPoolRange;"), List (self, "ranges").ToArray ()));
+			Define (pool, "containsIntersections.(Ljava/lang/String;)Z", (self, a) => List (self, "ranges").Cast<JObject> ().Any (r => Contains (r, Str (a [0]))));
+			Define (pool, "containsIntersections.(Lcom/daldario/whocalls/Contact;)Z", (self, a) => List (self, "ranges").Cast<JObject> ().Any (r => Contains (r, E164Of ((JObject) a [0]))));
 			Define (range.Name, "isContactInPool", (self, a) => Contains (self, E164Of ((JObject) a [0])));
 		}
 
@@ -245,11 +236,11 @@ namespace StandIn.Bodies
 			var phone = Manager ("PhoneManager").Class.Name;
 			var log = Manager ("CallLogManager").Class.Name;
 			var item = Impl ("CallLogItem");
-			Define (phone, "addListener", (self, a) => { Items (self, "listeners").Add (a [0]); return null; });
-			Define (phone, "removeListener", (self, a) => Items (self, "listeners").Remove (a [0]));
-			Define (phone, "blockNumber", (self, a) => { Items (self, "blocked").Add (a [0]); return null; });
-			Define (phone, "unblockNumber", (self, a) => Items (self, "blocked").Remove (a [0]));
-			Define (phone, "unblockAllNumbers", (self, a) => { Items (self, "blocked").Clear (); return null; });
+			Define (phone, "addListener", (self, a) => { List (self, "listeners").Add (a [0]); return null; });
+			Define (phone, "removeListener", (self, a) => List (self, "listeners").Remove (a [0]));
+			Define (phone, "blockNumber", (self, a) => { List (self, "blocked").Add (a [0]); return null; });
+			Define (phone, "unblockNumber", (self, a) => List (self, "blocked").Remove (a [0]));
+			Define (phone, "unblockAllNumbers", (self, a) => { List (self, "blocked").Clear (); return null; });
 			Define (phone, "canEndCall", (self, a) => self.Fields.ContainsKey ("number"));
 			// ending a call answers whether there was one; the device then reports it idle
 			Define (phone, "tryEndCall", (self, a) => self.Fields.ContainsKey ("number"));
@@ -282,7 +273,7 @@ namespace StandIn.Bodies
 					if (was != null) {
 						var call = Make (item, ("phoneNumber", was), ("time", clock), ("endTime", clock), ("duration", 0L),
 							("callType", Constant ("CallType", answered ? "Incoming" : "Missed")), ("contact", ContactFor (Str (was))));
-						Items (Manager ("CallLogManager"), "calls").Add (call);
+						List (Manager ("CallLogManager"), "calls").Add (call);
 						Tell (p, "listeners", "onCallsCompleted", "([Lcom/daldario/whocalls/CallLogItem;)V", New (ClassFor ("[L" + Pkg + "CallLogItem;"), new object [] { call }));
 						Tell (Manager ("CallLogManager"), "listeners", "onCallLogChanged", "()V");
 					}
@@ -291,13 +282,13 @@ namespace StandIn.Bodies
 				return null;
 			});
 
-			Define (log, "addListener", (self, a) => { Items (self, "listeners").Add (a [0]); return null; });
-			Define (log, "removeListener", (self, a) => Items (self, "listeners").Remove (a [0]));
-			Define (log, "getCallLog.()Lcom/daldario/whocalls/CloseableIterator;", (self, a) => Iterator (Items (self, "calls")));
+			Define (log, "addListener", (self, a) => { List (self, "listeners").Add (a [0]); return null; });
+			Define (log, "removeListener", (self, a) => List (self, "listeners").Remove (a [0]));
+			Define (log, "getCallLog.()Lcom/daldario/whocalls/CloseableIterator;", (self, a) => Iterator (List (self, "calls")));
 			Define (log, "getCallLog.(Ljava/lang/String;)Lcom/daldario/whocalls/CloseableIterator;", (self, a) =>
-				Iterator (Items (self, "calls").Cast<JObject> ().Where (c => E164 (Str (c.Fields ["phoneNumber"]), null) == E164 (Str (a [0]), null))));
-			Define (log, "getNewCalls", (self, a) => Iterator (Items (self, "calls").Cast<JObject> ().Where (c => (long) c.Fields ["time"] > (long) a [0])));
-			Define (log, "getLastCallLogItem", (self, a) => Items (self, "calls").LastOrDefault ());
+				Iterator (List (self, "calls").Cast<JObject> ().Where (c => E164 (Str (c.Fields ["phoneNumber"]), null) == E164 (Str (a [0]), null))));
+			Define (log, "getNewCalls", (self, a) => Iterator (List (self, "calls").Cast<JObject> ().Where (c => (long) c.Fields ["time"] > (long) a [0])));
+			Define (log, "getLastCallLogItem", (self, a) => List (self, "calls").LastOrDefault ());
 		}
 
 		// ---- call-filter statistics through the manager -------------------------------------------
@@ -308,7 +299,7 @@ namespace StandIn.Bodies
 			const string Statistic = "com/daldario/whocalls/impl/callfilterstatistic/CallFilterStatisticImpl";
 			JObject Echo (object [] a) => Make (ClassFor (Statistic), ("callerId", a [0]), ("mcc", a [1]), ("mnc", a [2]));
 			Define (filter, "getStatisticBuilder", (self, a) => New (ClassFor ("com/daldario/whocalls/impl/callfilterstatistic/ClientCallFilterStatisticBuilderImpl")));
-			Define (filter, "sendCallerStatistics", (self, a) => { Items (self, "sent").Add (a [0]); return null; });
+			Define (filter, "sendCallerStatistics", (self, a) => { List (self, "sent").Add (a [0]); return null; });
 			Define (filter, "getIsPeriodicalUpdateEnabled", (self, a) => self.Fields.GetValueOrDefault ("periodicalUpdateEnabled"));
 			Define (filter, "getStatistic", (self, a) => Make (Impl ("ResultOrError"), ("errorCode", 0), ("result", Echo (a))));
 			Define (filter, "requestStatistic", (self, a) => CallJava ((JObject) a [4], "onCallFilterStatisticReceived",

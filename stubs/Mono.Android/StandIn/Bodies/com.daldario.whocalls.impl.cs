@@ -24,13 +24,6 @@ namespace StandIn.Bodies
 				return null;
 			});
 
-		static JObject Make (string javaClass, params (string field, object value) [] fields)
-		{
-			var o = New (ClassFor (javaClass));
-			foreach (var (f, v) in fields) o.Fields [f] = v;
-			return o;
-		}
-
 		static JObject Array (string elementClass, IEnumerable<object> items) => New (ClassFor ("[L" + elementClass + ";"), items.ToArray ());
 
 		static int messages;
@@ -54,20 +47,19 @@ namespace StandIn.Bodies
 			var builder = Impl + "ClientCallFilterStatisticBuilderImpl";
 			var answer = DefineClass ("standin/whocalls/ClientAnswer", "java/lang/Object", Stat + "ClientAnswer");
 			Define (builder, "setCallMetadata", (self, a) => {
-				self.Fields ["callMetadata"] = Make (Impl + "CallMetadataImpl", ("dateTime", a [0]), ("duration", a [1]), ("contactListOccurrence", a [2]), ("blackListOccurrence", a [3]));
+				self.Fields ["callMetadata"] = Make (ClassFor (Impl + "CallMetadataImpl"), ("dateTime", a [0]), ("duration", a [1]), ("contactListOccurrence", a [2]), ("blackListOccurrence", a [3]));
 				return self;
 			});
 			Define (builder, "setNetworkMetadata", (self, a) => {
-				self.Fields ["networkMetadata"] = Make (Impl + "NetworkMetadataImpl", ("mcc", Coerce (a [0], "Ljava/lang/Integer;")), ("mnc", Coerce (a [1], "Ljava/lang/Integer;")), ("networkTimeZone", Coerce (a [2], "Ljava/lang/Integer;")));
+				self.Fields ["networkMetadata"] = Make (ClassFor (Impl + "NetworkMetadataImpl"), ("mcc", Coerce (a [0], "Ljava/lang/Integer;")), ("mnc", Coerce (a [1], "Ljava/lang/Integer;")), ("networkTimeZone", Coerce (a [2], "Ljava/lang/Integer;")));
 				return self;
 			});
 			Define (builder, "setWhoCallsVersion", (self, a) => {
-				self.Fields ["whoCallsVersion"] = Make (Impl + "WhoCallsVersionImpl", ("majorVersion", a [0]), ("minorVersion", a [1]), ("patchVersion", a [2]), ("buildVersion", a [3]));
+				self.Fields ["whoCallsVersion"] = Make (ClassFor (Impl + "WhoCallsVersionImpl"), ("majorVersion", a [0]), ("minorVersion", a [1]), ("patchVersion", a [2]), ("buildVersion", a [3]));
 				return self;
 			});
 			Define (builder, "addAnswer", (self, a) => {
-				var list = (JObject) (self.Fields.TryGetValue ("answers", out var l) ? l : self.Fields ["answers"] = New (ClassFor ("java/util/ArrayList"), new List<object> ()));
-				((List<object>) list.Value).Add (Make (answer.Name, ("questionId", a [0]), ("answerId", a [1]), ("decisionTime", a [2]), ("wasSkipped", a [3])));
+				List (self, "answers").Add (Make (answer, ("questionId", a [0]), ("answerId", a [1]), ("decisionTime", a [2]), ("wasSkipped", a [3])));
 				return self;
 			});
 			Define (builder, "build", (self, a) => {
@@ -79,7 +71,7 @@ namespace StandIn.Bodies
 
 			// the reputation answer and its questionnaire, in the stand-in's own JSON form
 			Define (Impl + "CallFilterStatisticImpl", "getCallFilterStatisticFromJson", (self, a) => {
-				var o = Make (Impl + "CallFilterStatisticImpl", ("callerId", a [0]), ("mcc", a [1]), ("mnc", a [2]),
+				var o = Make (ClassFor (Impl + "CallFilterStatisticImpl"), ("callerId", a [0]), ("mcc", a [1]), ("mnc", a [2]),
 					("status", EnumConstant (ClassFor (Stat + "CallFilterStatistic$Status"), "Loaded")));
 				var json = JsonNode.Parse (Str (a [3]) ?? "{}")!.AsObject ();
 				if (json ["callerName"] is JsonNode name) o.Fields ["callerName"] = NewString (name.GetValue<string> ());
@@ -111,20 +103,20 @@ namespace StandIn.Bodies
 
 		static JObject Tags (JsonArray tags) => Array (Stat + "CallerTag", (tags ?? new JsonArray ()).Select (t => (object) Tag (t!.AsObject ())));
 
-		static JObject Tag (JsonObject j) => Make (Impl + "CallerTagImpl", ("tagId", j ["tagId"]!.GetValue<int> ()), ("name", NewString ((string) j ["name"])));
+		static JObject Tag (JsonObject j) => Make (ClassFor (Impl + "CallerTagImpl"), ("tagId", j ["tagId"]!.GetValue<int> ()), ("name", NewString ((string) j ["name"])));
 
-		static JObject AnswerOf (JsonObject j) => Make (Impl + "AnswerImpl", ("answerId", j ["answerId"]!.GetValue<int> ()), ("answerText", NewString ((string) j ["answerText"])),
+		static JObject AnswerOf (JsonObject j) => Make (ClassFor (Impl + "AnswerImpl"), ("answerId", j ["answerId"]!.GetValue<int> ()), ("answerText", NewString ((string) j ["answerText"])),
 			("answerAction", j ["answerAction"] is JsonNode action ? EnumConstant (ClassFor (Stat + "AnswerAction"), action.GetValue<string> ()) : null),
 			("questions", Array (Stat + "Question", (j ["questions"]?.AsArray () ?? new JsonArray ()).Select (q => (object) Question (q!.AsObject ())))));
 
-		static JObject Question (JsonObject j) => Make (Impl + "QuestionImpl", ("questionId", j ["questionId"]!.GetValue<int> ()), ("questionText", NewString ((string) j ["questionText"])),
+		static JObject Question (JsonObject j) => Make (ClassFor (Impl + "QuestionImpl"), ("questionId", j ["questionId"]!.GetValue<int> ()), ("questionText", NewString ((string) j ["questionText"])),
 			("answers", Array (Stat + "Answer", (j ["answers"]?.AsArray () ?? new JsonArray ()).Select (q => (object) AnswerOf (q!.AsObject ())))));
 
-		static JObject Group (JsonObject j) => Make (Impl + "QuestionGroupImpl", ("questionGroupId", j ["questionGroupId"]!.GetValue<int> ()),
+		static JObject Group (JsonObject j) => Make (ClassFor (Impl + "QuestionGroupImpl"), ("questionGroupId", j ["questionGroupId"]!.GetValue<int> ()),
 			("questionGroupFrequency", j ["questionGroupFrequency"]?.GetValue<int> () ?? 0),
 			("questions", Array (Stat + "Question", (j ["questions"]?.AsArray () ?? new JsonArray ()).Select (q => (object) Question (q!.AsObject ())))));
 
-		static JObject Questionnaire (JsonObject j) => Make (Impl + "QuestionnaireImpl", ("guid", NewString ((string) j ["guid"])),
+		static JObject Questionnaire (JsonObject j) => Make (ClassFor (Impl + "QuestionnaireImpl"), ("guid", NewString ((string) j ["guid"])),
 			("questionGroups", Array (Stat + "QuestionGroup", (j ["questionGroups"]?.AsArray () ?? new JsonArray ()).Select (g => (object) Group (g!.AsObject ())))));
 	}
 }

@@ -18,12 +18,8 @@ namespace StandIn.Bodies
 	{
 		const string V = "com/valnevik/";
 
-		static JObject Intent (string action)
-		{
-			var i = New (ClassFor ("android/content/Intent"));
-			i.Fields ["action"] = NewString (action);
-			return i;
-		}
+		/// <summary>An intent carrying <paramref name="action"/>.</summary>
+		internal static JObject Intent (string action) => Make (ClassFor ("android/content/Intent"), ("action", NewString (action)));
 
 		static JObject Bytes (byte [] b) => b == null ? null : New (ClassFor ("[B"), b);
 		static byte [] BytesOf (object host) => (byte []) ToNet (host, "[B");
@@ -375,7 +371,7 @@ namespace StandIn.Bodies
 			Define (V + "shared/NativeErrorConvert", "errorToString", (self, a) => NewString ("0x" + ((int) a [0]).ToString ("X8")));
 
 			var inner = V + "shared/SdkUtilsInner";
-			string Digits (object s) => new string ((Str (s) ?? "").Where (char.IsDigit).ToArray ());
+			string Digits (object s) => ComDaldarioWhocalls.Digits (Str (s));
 			Define (inner, "getDigitsNumber", (self, a) => NewString (Digits (a [0])));
 			Define (inner, "get10DigitsNumber", (self, a) => { var d = Digits (a [0]); return NewString (d.Length > 10 ? d.Substring (d.Length - 10) : d); });
 			Define (inner, "like10DigitsNumber", (self, a) => { var d = Digits (a [0]); return NewString ("%" + (d.Length > 10 ? d.Substring (d.Length - 10) : d)); });
