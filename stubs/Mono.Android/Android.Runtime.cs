@@ -114,7 +114,7 @@ namespace Android.Runtime
 		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue [] parms) => JavaHost.NewPeerObject (type);
 		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue [] parms) => JavaHost.NewObject (jniClassName);
 		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JValue* parms)
-			=> JavaHost.CallById (instance, JavaHost.MemberId (JavaHost.ObjectClass (instance), "<init>", jniCtorSignature + "V", false), (JniArgumentValue*) parms, JavaHost.Dispatch.Nonvirtual);
+			=> JavaHost.CallById (instance, JavaHost.MemberId (JavaHost.ObjectClass (instance), "<init>", jniCtorSignature, false), (JniArgumentValue*) parms, JavaHost.Dispatch.Nonvirtual);
 		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, params JValue [] parms)
 		{
 			fixed (JValue* p = parms)

@@ -339,6 +339,12 @@ namespace Java.Nio
 	{
 		public ByteBufferInvoker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
+
+	[Register ("java/nio/BufferOverflowException", DoNotGenerateAcw = true)]
+	public class BufferOverflowException : Java.Lang.RuntimeException
+	{
+		public BufferOverflowException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
 }
 
 namespace Java.Net
@@ -513,6 +519,12 @@ namespace Org.Json
 		public JSONObject (string json) : base (StandIn.JavaHost.NewJson (json), JniHandleOwnership.TransferLocalRef) { }
 
 		public JSONObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("org/json/JSONException", DoNotGenerateAcw = true)]
+	public class JSONException : Java.Lang.Exception
+	{
+		public JSONException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
 

@@ -90,7 +90,7 @@ namespace Java.Interop
 				=> new JniObjectReference (JavaHost.NewPeerObject (declaringType));
 
 			public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
-				=> JavaHost.FromManaged (m, "<init>." + constructorSignature + "V", self, parameters, JavaHost.Dispatch.Nonvirtual);
+				=> JavaHost.FromManaged (m, "<init>." + constructorSignature, self, parameters, JavaHost.Dispatch.Nonvirtual);
 
 			object V (string id, IJavaPeerable self, JniArgumentValue* p) => JavaHost.FromManaged (m, id, self, p, JavaHost.Dispatch.Virtual);
 			object N (string id, IJavaPeerable self, JniArgumentValue* p) => JavaHost.FromManaged (m, id, self, p, JavaHost.Dispatch.Nonvirtual);

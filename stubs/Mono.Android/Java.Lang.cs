@@ -44,6 +44,11 @@ namespace Java.Lang
 
 		public override string ToString () => JavaHost.JavaToString (handle) ?? base.ToString ();
 
+		public override bool Equals (object obj)
+			=> handle == IntPtr.Zero || !(obj is IJavaObject j) ? ReferenceEquals (this, obj) : (bool) JavaHost.Call (this, "equals", "(Ljava/lang/Object;)Z", j);
+
+		public override int GetHashCode () => handle == IntPtr.Zero ? base.GetHashCode () : (int) JavaHost.Call (this, "hashCode", "()I");
+
 		public void Dispose ()
 		{
 			Dispose (true);
@@ -104,6 +109,30 @@ namespace Java.Lang
 	{
 		public RuntimeException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public RuntimeException (string message) : base (message) { }
+	}
+
+	[Register ("java/lang/IllegalArgumentException", DoNotGenerateAcw = true)]
+	public class IllegalArgumentException : RuntimeException
+	{
+		public IllegalArgumentException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/NumberFormatException", DoNotGenerateAcw = true)]
+	public class NumberFormatException : IllegalArgumentException
+	{
+		public NumberFormatException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/NullPointerException", DoNotGenerateAcw = true)]
+	public class NullPointerException : RuntimeException
+	{
+		public NullPointerException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/IndexOutOfBoundsException", DoNotGenerateAcw = true)]
+	public class IndexOutOfBoundsException : RuntimeException
+	{
+		public IndexOutOfBoundsException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]

@@ -47,7 +47,7 @@ public class PhoneNumberTests
 		var builder = new Java.Lang.StringBuilder ();
 		Util.Format (n, Format.E164, builder);
 		Util.Format (Util.Parse ("6502530000", "US"), Format.E164, builder);
-		Assert.Equal ("+442079460958+16502530000", builder.ToString ());
+		Assert.Equal ("+16502530000", builder.ToString ());
 	}
 
 	[Fact]
@@ -105,6 +105,7 @@ public class PhoneNumberTests
 		Assert.True (n.HasCountryCode);
 		Assert.True (n.IsItalianLeadingZero);
 		Assert.False (n.HasExtension);
+		Assert.Equal (("", "", "", 1), (n.Extension, n.RawInput, n.PreferredDomesticCarrierCode, n.NumberOfLeadingZeros));
 
 		var copy = new Phonenumber.PhoneNumber ().MergeFrom (n);
 		Assert.True (copy.ExactlySameAs (n));
@@ -114,6 +115,12 @@ public class PhoneNumberTests
 		Assert.False (copy.HasExtension);
 		Assert.True (copy.ExactlySameAs (n));
 		Assert.True (Util.IsValidNumber (n));
+		Assert.Equal (Util.Parse ("+39 02 3661 8300", "IT"), Util.Parse ("023 661 8300", "IT"));
+
+		copy.Clear ();
+		Assert.False (copy.HasCountryCode);
+		Assert.Equal (0L, copy.NationalNumber);
+		Assert.Throws<Java.Lang.IllegalArgumentException> (() => PhoneNumberUtil.CreateInstance (null));
 	}
 
 	[Fact]
@@ -189,5 +196,8 @@ public class PhoneNumberTests
 		Assert.False (matcher.MatchesNationalNumber ("740012345678", desc, false));
 		Assert.True (matcher.MatchesNationalNumber ("740012345678", desc, true));
 		Assert.False (matcher.MatchesNationalNumber ("2079460958", desc, true));
+		// the whole number against each alternative, not the first that matches at its start
+		var alternatives = new Phonemetadata.PhoneNumberDesc ().SetNationalNumberPattern ("[2-9]\\d{2}|[2-9]\\d{6}");
+		Assert.True (matcher.MatchesNationalNumber ("2345678", alternatives, false));
 	}
 }

@@ -108,9 +108,22 @@ namespace StandIn
 				r = call ();
 			} catch (JavaThrow t) {
 				throw (Exception) GetPeer (t.Throwable.Handle, typeof (Java.Lang.Throwable));
+			} catch (Exception e) when (!(e is Java.Lang.Throwable)) {
+				// a .NET exception inside the Java side leaves it as the exception that Java throws there
+				throw (Exception) GetPeer (((JavaThrow) Throw (JavaExceptionFor (e), e.Message)).Throwable.Handle, typeof (Java.Lang.Throwable));
 			}
 			return Out (r, ret);
 		}
+
+		static string JavaExceptionFor (Exception e) => e switch {
+			FormatException or OverflowException => "java/lang/NumberFormatException",
+			NullReferenceException or ArgumentNullException => "java/lang/NullPointerException",
+			System.Text.Json.JsonException => "org/json/JSONException",
+			NotSupportedException => "java/nio/BufferOverflowException",
+			ArgumentOutOfRangeException or IndexOutOfRangeException => "java/lang/IndexOutOfBoundsException",
+			ArgumentException => "java/lang/IllegalArgumentException",
+			_ => "java/lang/RuntimeException",
+		};
 
 		static object Out (object host, string desc)
 		{
@@ -316,7 +329,8 @@ namespace StandIn
 				case "valueOf" when isStatic && ps.Length == 1:
 					EnumConstant (ec, null);
 					var n = (string) ToNet (args [0], null);
-					return ec.EnumConstants.FirstOrDefault (e => (string) ToNet (e.Fields ["name"], null) == n);
+					return ec.EnumConstants.FirstOrDefault (e => (string) ToNet (e.Fields ["name"], null) == n)
+						?? throw Throw ("java/lang/IllegalArgumentException", "No enum constant " + ec.Name.Replace ('/', '.') + "." + n);
 				}
 			}
 			if (isStatic && name == "getInstance" && ps.Length == 0)
@@ -325,8 +339,15 @@ namespace StandIn
 				return New (ClassFor (ret.Substring (1, ret.Length - 2)));
 			switch (name) {
 			case "mergeFrom" when ps.Length == 1 && args [0] is JObject from:
-				foreach (var kv in from.Fields)
-					self.Fields [kv.Key] = kv.Value;
+				foreach (var kv in from.Fields) {
+					if (kv.Value is JObject l && l.Value is List<object> items)
+						List (self, kv.Key).AddRange (items);
+					else
+						self.Fields [kv.Key] = kv.Value;
+				}
+				return fluent;
+			case "clear" when ps.Length == 0:
+				self.Fields.Clear ();
 				return fluent;
 			case "exactlySameAs" when ps.Length == 1:
 			case "equals" when ps.Length == 1: return PlainEquals (self, args [0]);
@@ -352,8 +373,9 @@ namespace StandIn
 			}
 			if (name.Length > 4 && name.EndsWith ("Size") && ps.Length == 0 && ret == "I")
 				return List (self, name.Substring (0, name.Length - 4)).Count;
-			if (name.Length > 1 && name.EndsWith ("s") && ps.Length == 0 && ret == "Ljava/util/List;")
-				return ListObject (self, name.Substring (0, name.Length - 1));
+			var listName = name.Length > 3 && name.StartsWith ("get") ? Prop (name, 3) : name;
+			if (listName.Length > 1 && listName.EndsWith ("s") && ps.Length == 0 && ret == "Ljava/util/List;" && !self.Fields.ContainsKey (listName))
+				return ListObject (self, listName.Substring (0, listName.Length - 1));
 			if (name.Length > 3 && name.StartsWith ("has") && ps.Length == 0)
 				return self.Fields.ContainsKey (Prop (name, 3));
 			if (name.Length > 2 && name.StartsWith ("is") && ps.Length == 0)
@@ -364,7 +386,7 @@ namespace StandIn
 					return List (self, x.Substring (0, x.Length - 5)).Count;
 				if (ps.Length == 0 && name.EndsWith ("List") && !self.Fields.ContainsKey (x))
 					return self.Fields [x.Substring (0, x.Length - 4)] = ListObject (self, x.Substring (0, x.Length - 4));
-				if (ps.Length == 1 && ps [0] == "I") {
+				if (ps.Length == 1 && ps [0] == "I" && self.Fields.TryGetValue (x, out var lv) && lv is JObject { Value: List<object> }) {
 					var list = List (self, x);
 					int i = (int) Coerce (args [0], "I");
 					return i >= 0 && i < list.Count ? list [i] : throw Throw ("java/lang/IndexOutOfBoundsException", "Index: " + i);
@@ -420,13 +442,20 @@ namespace StandIn
 
 		static bool IsEnum (JClass c) => c.Managed != null && typeof (Java.Lang.Enum).IsAssignableFrom (c.Managed);
 
-		/// <summary>The constant <paramref name="name"/>; ordinals follow the order of the binding's static properties.</summary>
+		static readonly Dictionary<string, string []> enumNames = new Dictionary<string, string []> ();
+
+		/// <summary>Gives an enum whose binding names no constants the constants that the stand-in's Java side declares.</summary>
+		internal static void DefineEnum (string javaClass, params string [] names) => enumNames [javaClass] = names;
+
+		/// <summary>The constant <paramref name="name"/>; ordinals follow the order of the binding's static properties, then of DefineEnum.</summary>
 		internal static JObject EnumConstant (JClass c, string name)
 		{
 			if (c.EnumConstants == null) {
 				c.EnumConstants = new List<JObject> ();
 				foreach (var p in c.Managed.GetProperties (BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Where (p => p.PropertyType == c.Managed))
 					p.GetValue (null);
+				foreach (var n in enumNames.GetValueOrDefault (c.Name, Array.Empty<string> ()))
+					EnumConstant (c, n);
 			}
 			if (name == null)
 				return null;
@@ -496,7 +525,7 @@ namespace StandIn
 		internal static object ToNet (object host, string desc)
 		{
 			switch (host) {
-			case null: return null;
+			case null: return IsPrimitive (desc) ? Coerce (null, desc) : null;
 			case JClass c: return c.Name;
 			case JObject o:
 				if (o.Value is string || (o.Value != null && o.Value.GetType ().IsPrimitive)) return IsPrimitive (desc) ? Coerce (o, desc) : o.Value;

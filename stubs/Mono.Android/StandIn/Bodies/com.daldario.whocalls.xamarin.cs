@@ -54,6 +54,7 @@ namespace StandIn.Bodies
 			Define (verifier.Name, "verifyCmsFromTicket", (self, a) => false);
 
 			// the network state is the stand-in's own: CONNECTED while the device reports a connection
+			DefineEnum ("com/daldario/whocalls/core/network/NetworkStateManager$State", "CONNECTED", "DISCONNECTED");
 			Define (NetworkManager, "getNetworkState", (self, a) => EnumConstant (ClassFor ("com/daldario/whocalls/core/network/NetworkStateManager$State"),
 				true.Equals (self.Fields.GetValueOrDefault ("connected")) ? "CONNECTED" : "DISCONNECTED"));
 		}

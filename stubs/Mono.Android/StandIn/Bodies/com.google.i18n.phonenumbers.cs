@@ -46,11 +46,22 @@ namespace StandIn.Bodies
 			Define (Pkg + "ShortNumberInfo", "getInstance", (self, a) => Single (ClassFor (Pkg + "ShortNumberInfo")));
 			// Java asks the loader for its metadata by file name and reads the stream it returns
 			Define (Util, "createInstance", (self, a) => {
+				if (a [0] == null)
+					throw Throw ("java/lang/IllegalArgumentException", "metadataLoader could not be null.");
 				var stream = (Stream) ToNet (CallJava ((JObject) a [0], "loadMetadata", "(Ljava/lang/String;)Ljava/io/InputStream;", NewString (MetadataFile)), null);
 				return New (ClassFor (Util), PhoneNumberUtil.CreateInstance (stream));
 			});
 			// the Java API names the list of leadingDigitsPattern this way
 			Define (Pkg + "Phonemetadata$NumberFormat", "leadingDigitPatterns", (self, a) => CallJava (self, "getLeadingDigitsPatternList", "()Ljava/util/List;"));
+			// an unset number reads the defaults that the Java class declares
+			DefineAny (Number, (self, name, sig, a) => self == null || a.Length > 0 ? Unhandled : name switch {
+				"getExtension" when !self.Fields.ContainsKey ("extension") => NewString (""),
+				"getRawInput" when !self.Fields.ContainsKey ("rawInput") => NewString (""),
+				"getPreferredDomesticCarrierCode" when !self.Fields.ContainsKey ("preferredDomesticCarrierCode") => NewString (""),
+				"getNumberOfLeadingZeros" when !self.Fields.ContainsKey ("numberOfLeadingZeros") => 1,
+				"getCountryCodeSource" when !self.Fields.ContainsKey ("countryCodeSource") => Const (PhoneNumber.Types.CountryCodeSource.UNSPECIFIED),
+				_ => Unhandled,
+			});
 			Define (Match, "toString", (self, a) => NewString ($"PhoneNumberMatch [{self.Fields ["start"]},{(int) self.Fields ["start"] + Str (self.Fields ["rawString"]).Length}) {Str (self.Fields ["rawString"])}"));
 
 			Define (Pkg + "internal/RegexBasedMatcher", "create", (self, a) => New (ClassFor (Pkg + "internal/RegexBasedMatcher")));
@@ -58,8 +69,8 @@ namespace StandIn.Bodies
 				var pattern = Str (((JObject) a [1]).Fields.GetValueOrDefault ("nationalNumberPattern"));
 				if (pattern == null)
 					return false;
-				var m = Regex.Match (Str (a [0]), "^(?:" + pattern + ")");
-				return m.Success && (m.Length == Str (a [0]).Length || (bool) a [2]);
+				// the whole number must match, or with allowPrefixMatch a match at its start is enough
+				return Regex.IsMatch (Str (a [0]), "^(?:" + pattern + ")" + ((bool) a [2] ? "" : "\\z"));
 			});
 		}
 
@@ -109,14 +120,16 @@ namespace StandIn.Bodies
 			return t == typeof (string) ? Str (host) : Coerce (host, t == typeof (bool) ? "Z" : t == typeof (long) ? "J" : t == typeof (char) ? "C" : "I");
 		}
 
-		/// <summary>Out-parameters of the Java API: a PhoneNumber to fill, a StringBuilder to append to.</summary>
+		/// <summary>Out-parameters of the Java API: a PhoneNumber to fill, a StringBuilder emptied and written into.</summary>
 		static void WriteBack (object host, object net)
 		{
 			if (net is PhoneNumber.Builder b) {
 				((JObject) host).Fields.Clear ();
 				FromNumber (b.Build (), (JObject) host);
-			} else if (net is System.Text.StringBuilder sb)
+			} else if (net is System.Text.StringBuilder sb) {
+				((JObject) host).Value = null;
 				CallJava ((JObject) host, "append", "(Ljava/lang/String;)Ljava/lang/StringBuilder;", NewString (sb.ToString ()));
+			}
 		}
 
 		static object FromPackage (object r, string ret)

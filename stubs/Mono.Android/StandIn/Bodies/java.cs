@@ -39,6 +39,17 @@ namespace StandIn.Bodies
 			DefineClass ("java/io/ObjectOutputStream", "java/lang/Object", "java/io/ObjectOutput");
 			DefineClass ("java/io/ObjectInputStream", "java/lang/Object", "java/io/ObjectInput");
 
+			// a java/io/InputStream over a .NET stream hands each read on to it
+			Define ("java/io/InputStream", "read.()I", (self, a) => ((Stream) self.Value).ReadByte ());
+			Define ("java/io/InputStream", "read.([BII)I", (self, a) => {
+				int len = (int) a [2];
+				var buffer = new byte [len];
+				int n = len == 0 ? 0 : ((Stream) self.Value).Read (buffer, 0, len);
+				System.Buffer.BlockCopy (buffer, 0, (System.Array) ((JObject) a [0]).Value, (int) a [1], n);
+				return n == 0 && len > 0 ? -1 : n;
+			});
+			Define ("java/io/InputStream", "close", (self, a) => { ((Stream) self.Value).Dispose (); return null; });
+
 			Define ("java/lang/Integer", "intValue", (self, a) => self.Value);
 			Define ("org/json/JSONObject", "toString", (self, a) => NewString (((System.Text.Json.Nodes.JsonNode) self.Value).ToJsonString ()));
 
