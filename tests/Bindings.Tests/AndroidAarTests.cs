@@ -32,19 +32,21 @@ public class AndroidAarTests
 	}
 
 	[Fact]
-	public void A2_PersonalSpamListReachesJavaInOrder ()
+	public void A2_ThePersonalSpamListIsKeptInTheSdk ()
 	{
 		JavaHost.Reset ();
-		AndroidFacade.AddSpamNumber ("+15550100", "Bob", "calls at night");
-		AndroidFacade.AddSpamInterval ("+1555000", "+1555999", "office", "block");
-		AndroidFacade.OnSpamNumberAdded ("+15550100");
-		AndroidFacade.DeleteSpamInterval ("+1555000", "+1555999");
-		AndroidFacade.DeleteSpamNumber ("+15550100");
-		var calls = JavaHost.Calls.Where (c => c.Class == Facade).ToArray ();
-		Assert.Equal (new [] { "addSpamNumber", "addSpamInterval", "onSpamNumberAdded", "deleteSpamInterval", "deleteSpamNumber" }, MethodsCalled ());
-		Assert.Equal (new object [] { "+15550100", "Bob", "calls at night" }, calls [0].Args);
-		Assert.Equal (new object [] { "+1555000", "+1555999", "office", "block" }, calls [1].Args);
-		Assert.Equal (new object [] { "+1555000", "+1555999" }, calls [3].Args);
+		var sdk = AndroidFacade.SdkProvider;
+		AndroidFacade.AddSpamNumber ("+16502530000", "Bob", "calls at night");
+		AndroidFacade.AddSpamInterval ("+15550000", "+15559999", "office", "block");
+		var info = sdk.ContactManager.GetContact ("+16502530000").UserProvidedInfo;
+		Assert.True (info.IsLocallyBlack);
+		Assert.Equal (("Bob", "calls at night"), (info.Name, info.Comment));
+		Assert.True (sdk.BlackPoolManager.ContainsIntersections ("+15550123"));
+		AndroidFacade.OnSpamNumberAdded ("+16502530000");
+		AndroidFacade.DeleteSpamNumber ("+16502530000");
+		AndroidFacade.DeleteSpamInterval ("+15550000", "+15559999");
+		Assert.False (sdk.ContactManager.GetContact ("+16502530000").UserProvidedInfo.HasInfo);
+		Assert.Empty (sdk.BlackPoolManager.GetBlackPoolRanges ());
 	}
 
 	[Fact]

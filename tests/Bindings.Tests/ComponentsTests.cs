@@ -87,7 +87,7 @@ public class ComponentsTests
 	public void D3_TheCytazoCloudProvider ()
 	{
 		JavaHost.Reset ();
-		Assert.Equal (0, WhoCallsCytazoProvider.SendSpammerInfoToCytazo (0, "(650) 253-0000", new [] { 3 }, "robocall"));
+		Assert.Equal (0, WhoCallsCytazoProvider.SendSpammerInfoToCytazo (0, "+1 (650) 253-0000", new [] { 3 }, "robocall"));
 		Assert.Contains ("\"globalSpammer\":true", System.Text.Encoding.UTF8.GetString (WhoCallsCytazoProvider.GetCallerInfo (0, "+16502530000", "en")));
 		var listener = new CallerInfo ();
 		Assert.Equal (0, WhoCallsCytazoProvider.GetCallerInfoAsync (0, "+16502530000", "en", new AsyncCallerInfoListener (0, "k1", listener)));

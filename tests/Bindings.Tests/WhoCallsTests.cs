@@ -9,9 +9,13 @@ namespace Bindings.Tests;
 
 public class WhoCallsTests
 {
-	static IManagers Start ()
+	/// <summary>The stand-in device's telephony, as the device's part fills it.</summary>
+	static Java.Lang.Object Telephony => (Java.Lang.Object) JavaHost.CallStatic ("android/telephony/TelephonyManager", "getInstance", "()Landroid/telephony/TelephonyManager;");
+
+	static IManagers Start (string simCountry = "us")
 	{
 		JavaHost.Reset ();
+		JavaHost.Call (Telephony, "setSimCountryIso", "(Ljava/lang/String;)V", simCountry);
 		return WhoCallsFactory.InitSdk (new Application ())!.Managers;
 	}
 
@@ -30,6 +34,7 @@ public class WhoCallsTests
 	public void W1_StartTheSdkAndReachItsManagers ()
 	{
 		JavaHost.Reset ();
+		JavaHost.Call (Telephony, "setSimCountryIso", "(Ljava/lang/String;)V", "gb");
 		Assert.False (WhoCallsFactory.IsInitialized);
 		var factory = WhoCallsFactory.InitSdk (new Application ());
 		Assert.True (WhoCallsFactory.IsInitialized);
@@ -44,14 +49,15 @@ public class WhoCallsTests
 		Assert.NotNull (m.WhoCallsServiceManager);
 		Assert.Same (m.PhoneManager, m.PhoneManager);
 		Assert.NotSame ((object) m.PhoneManager, m.ContactManager);
+		Assert.Equal ("GB", m.RegionCode);
+		Assert.Equal ("+442079460958", m.ToE164PhoneNumber ("020 7946 0958"));
 
 		var activity = new Activity ();
 		VersionStorage.Instance.SetVersion (activity, "5.7.0");
 		Assert.Equal ("5.7.0", VersionStorage.Instance.GetVersion (activity));
 
 		Assert.False (WhoCallsCustomizationConfig.Instance.IsOfflineDbAvailable);
-		WhoCallsCustomizationConfig.Init (Java.Lang.Object.GetObject<Com.Valnevik.CustomizationConfig> (
-			Android.Runtime.JNIEnv.StartCreateInstance ("com/valnevik/CustomizationConfig", "()V"), 0));
+		WhoCallsCustomizationConfig.Init (new Com.Valnevik.CustomizationConfig ());
 		Assert.True (WhoCallsCustomizationConfig.Instance.IsOfflineDbAvailable);
 	}
 
@@ -100,7 +106,9 @@ public class WhoCallsTests
 		var m = Start ();
 		var contact = m.ContactManager.GetContact ("(650) 253-0000");
 		Assert.Equal (Number, contact.E164PhoneNumber);
-		Assert.Equal (Number, contact.E164FormattedPhoneNumber);
+		Assert.Equal ("+1 650-253-0000", contact.E164FormattedPhoneNumber);
+		Assert.Equal ("(650) 253-0000", contact.NationalFormattedPhoneNumber);
+		Assert.Same (contact, m.ContactManager.GetContactByE164Number (Number, null));
 		var answer = m.CloudInfoManager.GetCloudInfo (contact, CloudInfoRequestCase.IncomingCall);
 		Assert.Equal (0, answer.ErrorCode);
 		var info = Java.Lang.Object.GetObject<ICloudInfo> (((Java.Lang.Object) answer.Result).Handle, 0);
@@ -201,16 +209,28 @@ public class WhoCallsTests
 	public void W9_BlockUnblockEndCalls ()
 	{
 		var phone = Start ().PhoneManager;
+		var listener = new PhoneListener ();
+		phone.AddListener (listener);
+		var device = new IncomingCallListener (0);
 		phone.BlockNumber (Number);
 		phone.BlockNumber ("+442079460958");
+		JavaHost.Call (device, "onCallStateChanged", CallState, 1, "(650) 253-0000");
+		Assert.False (phone.IsRinging);
+		Assert.Equal (new [] { "ringing (650) 253-0000 0", "idle False", "completed (650) 253-0000" }, listener.Got);
+
 		phone.UnblockNumber (Number);
-		phone.UnblockAllNumbers ();
+		listener.Got.Clear ();
 		Assert.False (phone.TryEndCall ());
-		JavaHost.Call (new IncomingCallListener (0), "onCallStateChanged", CallState, 1, Number);
+		JavaHost.Call (device, "onCallStateChanged", CallState, 1, Number);
 		phone.AcceptCall ();
+		Assert.False (phone.IsRinging);
 		Assert.True (phone.TryEndCall ());
-		var sent = JavaHost.Calls.Where (c => c.Class.EndsWith ("/PhoneManager")).Select (c => c.Method.Split ('.') [0] + (c.Args.Length > 0 ? " " + c.Args [0] : "")).ToArray ();
-		Assert.Equal (new [] { $"blockNumber {Number}", "blockNumber +442079460958", $"unblockNumber {Number}", "unblockAllNumbers", "tryEndCall", "acceptCall", "tryEndCall" }, sent);
+		Assert.False (phone.TryEndCall ());
+		Assert.Equal (new [] { $"ringing {Number} 0", $"offhook {Number}", "idle True", $"completed {Number}" }, listener.Got);
+
+		phone.UnblockAllNumbers ();
+		JavaHost.Call (device, "onCallStateChanged", CallState, 1, "+442079460958");
+		Assert.True (phone.IsRinging);
 	}
 
 	class LogListener : Java.Lang.Object, ICallLogChangeListener
@@ -235,7 +255,19 @@ public class WhoCallsTests
 		Assert.Equal (3, listener.Changes);
 		Assert.Equal (new [] { Number, "(650) 253-0000" }, Read<ICallLogItem> (log.GetCallLog (Number)).Select (c => c.PhoneNumber));
 		Assert.Equal (new [] { "+442079460958", "(650) 253-0000" }, Read<ICallLogItem> (log.GetNewCalls (since)).Select (c => c.PhoneNumber));
-		Assert.Same (CallType.Missed, Read<ICallLogItem> (log.CallLog).First ().CallType);
+		var first = Read<ICallLogItem> (log.CallLog).First ();
+		Assert.Same (CallType.Missed, first.CallType);
+		Assert.Equal ((Number, 0L), (first.E164PhoneNumber, first.Duration));
+		Assert.True (first.Time < first.EndTime);
+
+		JavaHost.Call (device, "onCallStateChanged", CallState, 1, "212 555 0100");
+		JavaHost.Call (device, "onCallStateChanged", CallState, 2, null);
+		Thread.Sleep (1100);
+		JavaHost.Call (device, "onCallStateChanged", CallState, 0, null);
+		var answered = log.LastCallLogItem;
+		Assert.Same (CallType.Incoming, answered.CallType);
+		Assert.Equal ("+12125550100", answered.E164PhoneNumber);
+		Assert.True (answered.Duration >= 1 && answered.Duration * 1000 < answered.EndTime - answered.Time);
 	}
 
 	class ContactListener : Java.Lang.Object, IContactListener
@@ -247,17 +279,32 @@ public class WhoCallsTests
 	[Fact]
 	public void W11_PhoneBook ()
 	{
-		var m = Start ();
-		var contact = m.ContactManager.GetContact (Number);
-		var other = m.ContactManager.GetContact ("+442079460958");
-		var listener = new ContactListener ();
-		m.ContactManager.AddListener (listener);
-		Assert.Same (PhoneBookInfoStatus.NotLoaded, m.PhoneBookManager.GetPhoneBookInfo (contact).Status);
-		m.ContactManager.LoadPhoneBookInfo ();
-		Assert.Same (PhoneBookInfoStatus.Loaded, m.PhoneBookManager.GetPhoneBookInfo (contact).Status);
-		Assert.Equal (new [] { Number, "+442079460958" }, listener.Keys);
-		var byId = Read<IPhoneBookInfo> (m.PhoneBookManager.GetPhoneBookInfoById (new [] { m.PhoneBookManager.GetPhoneBookInfo (other).ContactIdString }));
-		Assert.Equal (m.PhoneBookManager.GetPhoneBookInfo (other).ContactIdString, Assert.Single (byId).ContactIdString);
+		var book = Path.Combine (AppContext.BaseDirectory, "phonebook.json");
+		File.WriteAllText (book, """[{"id":7,"name":"Dentist","numbers":["(650) 253-0000","+1 650 253 0001"]},{"id":9,"name":"Clinic","numbers":["650 253 0001"]}]""");
+		try {
+			var m = Start ();
+			var contact = m.ContactManager.GetContact (Number);
+			var stranger = m.ContactManager.GetContact ("+442079460958");
+			var listener = new ContactListener ();
+			m.ContactManager.AddListener (listener);
+			Assert.Same (PhoneBookInfoStatus.NotLoaded, m.PhoneBookManager.GetPhoneBookInfo (contact).Status);
+			m.ContactManager.LoadPhoneBookInfo ();
+			var info = m.PhoneBookManager.GetPhoneBookInfo (contact);
+			Assert.Same (PhoneBookInfoStatus.Loaded, info.Status);
+			Assert.Equal (("Dentist", "7"), (info.Name, info.ContactIdString));
+			Assert.Equal (new [] { "(650) 253-0000", "+1 650 253 0001" }, info.GetRawPhoneNumbers ());
+			var shared = m.PhoneBookManager.GetPhoneBookInfo (m.ContactManager.GetContact ("+16502530001"));
+			Assert.Equal (new [] { 7L, 9L }, shared.GetContactIds ());
+			Assert.Equal (new [] { Number, "+442079460958", "+16502530001" }, listener.Keys);
+
+			var unknown = m.PhoneBookManager.GetPhoneBookInfo (stranger);
+			Assert.Same (PhoneBookInfoStatus.Loaded, unknown.Status);
+			Assert.Null (unknown.Name);
+			var byId = Read<IPhoneBookInfo> (m.PhoneBookManager.GetPhoneBookInfoById (new [] { "9" }));
+			Assert.Equal ("7,9", Assert.Single (byId).ContactIdsString);
+		} finally {
+			File.Delete (book);
+		}
 	}
 
 	class StatisticListener : Java.Lang.Object, ICallFilterStatisticListener
@@ -280,6 +327,8 @@ public class WhoCallsTests
 		var listener = new StatisticListener ();
 		filter.RequestStatistic ("+442079460958", 234, 15, true, listener, CallFilterDataSourceType.Cytazo);
 		Assert.Equal (new [] { "+442079460958 234 15" }, listener.Got);
+		JavaHost.Call (Telephony, "setNetworkOperator", "(Ljava/lang/String;)V", "23415");
+		Assert.Equal (234, filter.GetMccForSimSlot (0));
 		filter.PeriodicalUpdateEnabled = true;
 		Assert.True (filter.PeriodicalUpdateEnabled);
 	}

@@ -4,7 +4,9 @@
 // libphonenumber-csharp; cloud answers come from the reputation cloud's stand-in below.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Text.Json;
 using PhoneNumbers;
 using static StandIn.JavaHost;
 
@@ -37,15 +39,24 @@ namespace StandIn.Bodies
 		static JObject Iterator (IEnumerable<object> items)
 			=> New (DefineClass ("standin/whocalls/CloseableIterator", "standin/java/Iterator", Pkg + "CloseableIterator"), items.ToList ().GetEnumerator ());
 
-		internal static string E164 (string number, string region)
+		/// <summary>The stand-in device's telephony: TelephonyManager's one object, which the device's part fills.</summary>
+		static JObject Telephony => Single (ClassFor ("android/telephony/TelephonyManager"));
+
+		/// <summary>The country of the device's SIM card, or null without one.</summary>
+		static string Region () => Str (Telephony.Fields.GetValueOrDefault ("simCountryIso"))?.ToUpperInvariant ();
+
+		/// <summary>A number in the given format; a national number is read in the region given, else in the SIM's.</summary>
+		static string Formatted (string number, string region, PhoneNumberFormat format)
 		{
 			try {
 				var util = PhoneNumberUtil.GetInstance ();
-				return util.Format (util.Parse (number, region ?? "US"), PhoneNumberFormat.E164);
+				return util.Format (util.Parse (number, region ?? Region () ?? "ZZ"), format);
 			} catch (NumberParseException) {
 				return number;
 			}
 		}
+
+		internal static string E164 (string number, string region) => Formatted (number, region, PhoneNumberFormat.E164);
 
 		internal static string Digits (string number) => new string ((number ?? "").Where (char.IsDigit).ToArray ());
 
@@ -83,6 +94,7 @@ namespace StandIn.Bodies
 				var name = m;
 				Define (managers.Name, "get" + name, (self, a) => Manager (name));
 			}
+			Define (managers.Name, "getRegionCode", (self, a) => NewString (Region ()));
 			Define (managers.Name, "toE164PhoneNumber.(Ljava/lang/String;)Ljava/lang/String;", (self, a) => NewString (E164 (Str (a [0]), null)));
 			Define (managers.Name, "toE164PhoneNumber.(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;", (self, a) => NewString (E164 (Str (a [0]), Str (a [1]))));
 
@@ -114,16 +126,45 @@ namespace StandIn.Bodies
 		{
 			var e164 = E164 (number, null);
 			if (!contacts.TryGetValue (e164, out var c)) {
-				c = Make (Impl ("Contact"), ("e164PhoneNumber", NewString (e164)), ("e164FormattedPhoneNumber", NewString (e164)), ("id", NewString ((contacts.Count + 1).ToString ())));
+				c = Make (Impl ("Contact"), ("e164PhoneNumber", NewString (e164)),
+					("e164FormattedPhoneNumber", NewString (Formatted (e164, null, PhoneNumberFormat.INTERNATIONAL))),
+					("nationalFormattedPhoneNumber", NewString (Formatted (e164, null, PhoneNumberFormat.NATIONAL))));
 				var info = Make (Impl ("UserProvidedInfo"), ("contact", c));
 				c.Fields ["userProvidedInfo"] = info;
-				c.Fields ["phoneBookInfo"] = Make (Impl ("PhoneBookInfo"), ("contactIdString", c.Fields ["id"]), ("status", Constant ("PhoneBookInfo$Status", "NotLoaded")));
+				c.Fields ["phoneBookInfo"] = Make (Impl ("PhoneBookInfo"), ("status", Constant ("PhoneBookInfo$Status", "NotLoaded")));
 				contacts [e164] = c;
 			}
 			return c;
 		}
 
 		static string E164Of (JObject contact) => Str (contact.Fields ["e164PhoneNumber"]);
+
+		/// <summary>The user's own spam list, kept by the app's facade: the number locally black with a name and comment, or (name null) no longer.</summary>
+		internal static void SetUserSpam (string number, object name, object comment)
+		{
+			var contact = ContactFor (number);
+			var info = (JObject) contact.Fields ["userProvidedInfo"];
+			if (name == null) {
+				foreach (var f in new [] { "name", "comment", "blackWhiteState" })
+					info.Fields.Remove (f);
+			} else {
+				info.Fields ["name"] = name;
+				info.Fields ["comment"] = comment;
+				info.Fields ["blackWhiteState"] = Constant ("BlackWhiteState", "InBlackList");
+			}
+			Tell (Manager ("ContactManager"), "listeners", "onContactChanged", "(Ljava/lang/String;)V", contact.Fields ["e164PhoneNumber"]);
+		}
+
+		/// <summary>The stand-in device's phone book: the file phonebook.json beside the program, a list of {"id", "name", "numbers"}.</summary>
+		static List<(long id, string name, string [] numbers)> PhoneBook ()
+		{
+			var file = Path.Combine (AppContext.BaseDirectory, "phonebook.json");
+			if (!File.Exists (file))
+				return new List<(long, string, string [])> ();
+			using var doc = JsonDocument.Parse (File.ReadAllText (file));
+			return doc.RootElement.EnumerateArray ().Select (e => (e.GetProperty ("id").GetInt64 (), e.GetProperty ("name").GetString (),
+				e.GetProperty ("numbers").EnumerateArray ().Select (n => n.GetString ()).ToArray ())).ToList ();
+		}
 
 		static JObject CloudInfo (JObject contact)
 			=> Make (Impl ("CloudInfo"), ("e164PhoneNumber", contact.Fields ["e164PhoneNumber"]), ("globalSpammer", ReputationCloud.IsSpammer (E164Of (contact))));
@@ -133,12 +174,27 @@ namespace StandIn.Bodies
 			OnReset (contacts.Clear);
 			var manager = Manager ("ContactManager").Class.Name;
 			Define (manager, "getContact", (self, a) => ContactFor (Str (a [0])));
+			Define (manager, "getContactByE164Number", (self, a) => ContactFor (Str (a [0])));
 			Define (manager, "getContacts.()Lcom/daldario/whocalls/CloseableIterator;", (self, a) => Iterator (contacts.Values));
 			Define (manager, "addListener", (self, a) => { List (self, "listeners").Add (a [0]); return null; });
 			Define (manager, "removeListener", (self, a) => List (self, "listeners").Remove (a [0]));
+			// loading reads the device's phone book: each number in it becomes a contact, each contact gets its entries
 			Define (manager, "loadPhoneBookInfo", (self, a) => {
+				var book = PhoneBook ();
+				foreach (var n in book.SelectMany (e => e.numbers))
+					ContactFor (n);
 				foreach (var c in contacts.Values) {
-					((JObject) c.Fields ["phoneBookInfo"]).Fields ["status"] = Constant ("PhoneBookInfo$Status", "Loaded");
+					var entries = book.Where (e => e.numbers.Any (n => E164 (n, null) == E164Of (c))).ToList ();
+					var info = (JObject) c.Fields ["phoneBookInfo"];
+					info.Fields.Clear ();
+					info.Fields ["status"] = Constant ("PhoneBookInfo$Status", "Loaded");
+					if (entries.Count > 0) {
+						info.Fields ["name"] = NewString (entries [0].name);
+						info.Fields ["rawPhoneNumbers"] = NewArrayObject (entries.SelectMany (e => e.numbers).Distinct ().ToArray ());
+						info.Fields ["contactIds"] = NewArrayObject (entries.Select (e => e.id).ToArray ());
+						info.Fields ["contactIdString"] = NewString (entries [0].id.ToString ());
+						info.Fields ["contactIdsString"] = NewString (string.Join (",", entries.Select (e => e.id)));
+					}
 					Tell (self, "listeners", "onContactChanged", "(Ljava/lang/String;)V", c.Fields ["e164PhoneNumber"]);
 				}
 				return null;
@@ -173,7 +229,8 @@ namespace StandIn.Bodies
 			Define (book, "getPhoneBookInfo.(Lcom/daldario/whocalls/Contact;)Lcom/daldario/whocalls/PhoneBookInfo;", (self, a) => ((JObject) a [0]).Fields ["phoneBookInfo"]);
 			Define (book, "getPhoneBookInfoById", (self, a) => {
 				var ids = ((object []) ((JObject) a [0]).Value).Select (Str).ToList ();
-				return Iterator (contacts.Values.Where (c => ids.Contains (Str (c.Fields ["id"]))).Select (c => c.Fields ["phoneBookInfo"]));
+				return Iterator (contacts.Values.Select (c => (JObject) c.Fields ["phoneBookInfo"])
+					.Where (i => i.Fields.GetValueOrDefault ("contactIds") is JObject k && ((long []) k.Value).Any (id => ids.Contains (id.ToString ()))));
 			});
 		}
 
@@ -230,6 +287,7 @@ namespace StandIn.Bodies
 		// ---- live calls and the call log ---------------------------------------------------------
 
 		static long clock;
+		const string CallState = "(ILjava/lang/String;)V";
 
 		static void Phone ()
 		{
@@ -243,35 +301,55 @@ namespace StandIn.Bodies
 			Define (phone, "unblockAllNumbers", (self, a) => { List (self, "blocked").Clear (); return null; });
 			Define (phone, "canEndCall", (self, a) => self.Fields.ContainsKey ("number"));
 			// ending a call answers whether there was one; the device then reports it idle
-			Define (phone, "tryEndCall", (self, a) => self.Fields.ContainsKey ("number"));
-			Define (phone, "acceptCall", (self, a) => null);
+			Define (phone, "tryEndCall", (self, a) => {
+				if (!self.Fields.ContainsKey ("number"))
+					return false;
+				CallJava ((JObject) self.Fields ["device"], "onCallStateChanged", CallState, 0, null);
+				return true;
+			});
+			// accepting takes the ringing call off-hook
+			Define (phone, "acceptCall", (self, a) => {
+				if (true.Equals (self.Fields.GetValueOrDefault ("ringing")))
+					CallJava ((JObject) self.Fields ["device"], "onCallStateChanged", CallState, 2, self.Fields ["number"]);
+				return null;
+			});
 
 			// the device reports the call state to the SDK's phone-state listener (TelephonyManager's states)
 			Define (Pkg + "services/IncomingCallListener", "onCallStateChanged", (self, a) => {
 				var p = Manager ("PhoneManager");
 				int slot = (int) self.CtorArgs [0];
 				var number = a [1];
+				p.Fields ["device"] = self;
 				switch ((int) a [0]) {
 				case 1:
 					p.Fields ["number"] = number;
 					p.Fields ["ringing"] = true;
-					p.Fields ["lastRingingTime"] = clock = Math.Max (clock + 1, DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ());
+					p.Fields ["lastRingingTime"] = p.Fields ["callStart"] = clock = Math.Max (clock + 1, DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ());
 					Tell (p, "listeners", "onRinging", "(ZLjava/lang/String;I)V", true, number, slot);
+					// the SDK ends a call from a blocked number
+					if (List (p, "blocked").Any (b => E164 (Str (b), null) == E164 (Str (number), null)))
+						CallJava (self, "onCallStateChanged", CallState, 0, null);
 					break;
 				case 2:
 					p.Fields ["number"] = number ?? p.Fields.GetValueOrDefault ("number");
 					p.Fields ["ringing"] = false;
 					p.Fields ["handsetUp"] = true;
+					p.Fields ["offhookTime"] = clock = Math.Max (clock + 1, DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ());
+					p.Fields.TryAdd ("callStart", clock);
 					Tell (p, "listeners", "onOffhook", "(Ljava/lang/String;I)V", p.Fields ["number"], slot);
 					break;
 				default:
 					bool wasRinging = true.Equals (p.Fields.GetValueOrDefault ("ringing")), answered = true.Equals (p.Fields.GetValueOrDefault ("handsetUp"));
 					var was = p.Fields.GetValueOrDefault ("number");
-					foreach (var f in new [] { "number", "ringing", "handsetUp" }) p.Fields.Remove (f);
+					// the call began when it rang (an outgoing call when it went off-hook); its duration, in seconds, is the time off-hook
+					var began = (long) (p.Fields.GetValueOrDefault ("callStart") ?? 0L);
+					var offhook = answered ? (long) p.Fields ["offhookTime"] : 0L;
+					foreach (var f in new [] { "number", "ringing", "handsetUp", "callStart" }) p.Fields.Remove (f);
 					p.Fields ["previousCallEndTime"] = clock = Math.Max (clock + 1, DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ());
 					Tell (p, "listeners", "onIdle", "(ZZI)V", wasRinging, answered, slot);
 					if (was != null) {
-						var call = Make (item, ("phoneNumber", was), ("time", clock), ("endTime", clock), ("duration", 0L),
+						var call = Make (item, ("phoneNumber", was), ("e164PhoneNumber", NewString (E164 (Str (was), null))), ("time", began), ("endTime", clock),
+							("duration", answered ? (clock - offhook) / 1000 : 0L),
 							("callType", Constant ("CallType", answered ? "Incoming" : "Missed")), ("contact", ContactFor (Str (was))));
 						List (Manager ("CallLogManager"), "calls").Add (call);
 						Tell (p, "listeners", "onCallsCompleted", "([Lcom/daldario/whocalls/CallLogItem;)V", New (ClassFor ("[L" + Pkg + "CallLogItem;"), new object [] { call }));
@@ -298,6 +376,11 @@ namespace StandIn.Bodies
 			var filter = Manager ("CallFilterManager").Class.Name;
 			const string Statistic = "com/daldario/whocalls/impl/callfilterstatistic/CallFilterStatisticImpl";
 			JObject Echo (object [] a) => Make (ClassFor (Statistic), ("callerId", a [0]), ("mcc", a [1]), ("mnc", a [2]));
+			// the MCC of the network the device's one SIM (slot 0) is on
+			Define (filter, "getMccForSimSlot", (self, a) => {
+				var op = Str (Telephony.Fields.GetValueOrDefault ("networkOperator")) ?? "";
+				return (int) a [0] == 0 && op.Length >= 5 ? int.Parse (op.Substring (0, 3)) : 0;
+			});
 			Define (filter, "getStatisticBuilder", (self, a) => New (ClassFor ("com/daldario/whocalls/impl/callfilterstatistic/ClientCallFilterStatisticBuilderImpl")));
 			Define (filter, "sendCallerStatistics", (self, a) => { List (self, "sent").Add (a [0]); return null; });
 			Define (filter, "getIsPeriodicalUpdateEnabled", (self, a) => self.Fields.GetValueOrDefault ("periodicalUpdateEnabled"));
