@@ -66,7 +66,7 @@ public class ComponentsTests
 		Assert.Equal ((10, "Spam?", 100, "Yes"), (question.QuestionId, question.QuestionText, answer.AnswerId, answer.AnswerText));
 		Assert.Same (AnswerAction.Quit, answer.AnswerAction);
 
-		var tags = new ICallerTag [] { new CallerTagImpl (1, "Spam"), new CallerTagImpl (2, "Debt collector") };
+		var tags = new ICallerTag [] { new CallerTagImpl (1, "Spam"), new OwnTag () };
 		var back = CallFilterStatisticImpl.TagsFromString (CallFilterStatisticImpl.TagsToString (tags));
 		Assert.Equal (new [] { (1, "Spam"), (2, "Debt collector") }, back.Select (t => (t.TagId, t.Name)));
 		Assert.Equal ("Fraud", CallerTagImpl.GetCallerTagFromJson (new Org.Json.JSONObject ("""{"tagId":3,"name":"Fraud"}""")).Name);
@@ -74,6 +74,19 @@ public class ComponentsTests
 
 		Assert.Same (CallFilterStatisticStatus.Error, EmptyCallFilterStatistic.Error.Status);
 		Assert.Same (CallFilterStatisticStatus.NoData, EmptyCallFilterStatistic.NoData.Status);
+	}
+
+	class OwnTag : Java.Lang.Object, ICallerTag
+	{
+		public string Name => "Debt collector";
+		public int TagId => 2;
+	}
+
+	class CallFilter : Java.Lang.Object, AsyncCallFilterListener.ICallFilterResultListener
+	{
+		public readonly List<string> Got = new ();
+		public void OnResultReceive (AsyncCallFilterListener p0, byte [] p1, byte [] p2) => Got.Add (System.Text.Encoding.UTF8.GetString (p1));
+		public void OnResultReceiveFail (AsyncCallFilterListener p0, int p1) => Got.Add ("fail " + p1);
 	}
 
 	class CallerInfo : Java.Lang.Object, AsyncCallerInfoListener.ICytazoInfoResultListener
@@ -98,6 +111,23 @@ public class ComponentsTests
 		Assert.Contains ("\"globalSpammer\":true", listener.Got [0]);
 		Assert.Contains ("\"globalSpammer\":false", listener.Got [1]);
 		Assert.Equal ("fail 1", listener.Got [2]);
+		var infoListener = new AsyncCallerInfoListener (0, "+16502530000", listener);
+		Assert.Equal ("+16502530000", infoListener.E164PhoneNumber);
+		Assert.NotEqual (0L, WhoCallsCytazoProvider.GetNativeCytazoCallbackReceiverForCallerInfo (0, infoListener));
+		Assert.NotEqual (WhoCallsCytazoProvider.GetNativeCytazoCallbackReceiverForCallerInfo (0, infoListener),
+			WhoCallsCytazoProvider.GetNativeCytazoCallbackReceiverForCallerInfo (0, new AsyncCallerInfoListener (0, "+16502530000", listener)));
+
+		var statistic = new ClientsCallFilterStatistic { MCallerId = "+442079460958", MSimCount = 2 };
+		Assert.Equal (0, WhoCallsCytazoProvider.SendCallFilterStatisticForCaller (0, statistic));
+		var result = WhoCallsCytazoProvider.GetCallFilterStatisticsForCaller (0, "+44 20 7946 0958", "234", "15", false);
+		Assert.Equal (0, result.ResultCode);
+		var json = System.Text.Json.Nodes.JsonNode.Parse (result.GetStatisticJsonJson ())!;
+		Assert.Equal (("+44 20 7946 0958", "234", 2), ((string) json ["callerId"]!, (string) json ["mcc"]!, (int) json ["statistics"]! [0]! ["mSimCount"]!));
+		Assert.Empty (System.Text.Json.Nodes.JsonNode.Parse (WhoCallsCytazoProvider.GetCallFilterStatisticsForCaller (0, "+16502530000", "310", "260", false).GetStatisticJsonJson ())! ["statistics"]!.AsArray ());
+		Assert.NotEqual (0, WhoCallsCytazoProvider.GetCallFilterStatisticsForCaller (0, "", "310", "260", false).ResultCode);
+		var filter = new CallFilter ();
+		Assert.Equal (0, WhoCallsCytazoProvider.GetCallFilterStatisticsForCallerAsync (0, "+442079460958", "234", "15", false, new AsyncCallFilterListener (0, "k", "+442079460958", 234, 15, filter)));
+		Assert.Contains ("\"mSimCount\":2", Assert.Single (filter.Got));
 	}
 
 	class Agreements : Java.Lang.Object, IAgreementManagerListener
@@ -123,8 +153,11 @@ public class ComponentsTests
 		Assert.True (manager.Enabled ());
 		manager.RegisterAcceptanceFact ("EULA", "1.2", true, 1700000000000L);
 		Assert.Equal (new [] { "changed EULA 1.2 True 1700000000000" }, listener.Got);
+		var privacy = new AgreementManagerAcceptanceFact ("PRIVACY", "3", false, 5L);
+		Assert.Equal (("PRIVACY", "3", false, 5L), (privacy.MAgreementId, privacy.MVersion, privacy.MAccepted, privacy.MFactModificationTime));
+		manager.RegisterAcceptanceFacts (new [] { privacy });
 		Com.Valnevik.Internal.AgreementManagerConfigurator.Instance.SendAgreementsStatistics ();
-		Assert.Equal (new [] { "changed EULA 1.2 True 1700000000000", "sent EULA 1.2 True 1700000000000", "ok" }, listener.Got);
+		Assert.Equal (new [] { "changed EULA 1.2 True 1700000000000", "changed PRIVACY 3 False 5", "sent EULA 1.2 True 1700000000000", "sent PRIVACY 3 False 5", "ok" }, listener.Got);
 	}
 
 	[Fact]
@@ -142,6 +175,7 @@ public class ComponentsTests
 
 		Com.Daldario.Components.Statistics.Whocalls.WhoCallsSender.Send ("+16502530000", 1, 30L, 2, 1, 0, 1700000000000L, 5L);
 		Assert.True (Com.Daldario.Components.Statistics.Wav.WavStatisticsSender.Send ("http://x.test/", "adware", "v1", new byte [] { 1 }, "p", 2, 3L, 4L));
+		Assert.True (Com.Daldario.Components.Statistics.Wav.WavStatisticsSender.SendStatForMalwareURL ("http://x.test/", "v1", new byte [] { 1 }, "p", 4L));
 		var sent = JavaHost.Calls.Single (c => c.Method.StartsWith ("send.(Ljava/lang/String;BJBBBJJ)V"));
 		Assert.Equal (new object [] { "+16502530000", (sbyte) 1, 30L, (sbyte) 2, (sbyte) 1, (sbyte) 0, 1700000000000L, 5L }, sent.Args);
 	}
@@ -225,14 +259,18 @@ public class ComponentsTests
 		var update = Com.Daldario.Whocalls.Alarms.WcAlarmsHandler.GetCytazoUpdateAlarmIntent (activity);
 		Assert.NotEqual (update.Action, Com.Daldario.Whocalls.Alarms.WcAlarmsHandler.GetCytazoQualityAlarmIntent (activity).Action);
 		alarms.HandleAlarm (activity, update);
-		Assert.Same (update, JavaHost.Calls.Last (c => c.Method.StartsWith ("handleAlarm")).Args [1]);
+		Assert.Single (JavaHost.Calls, c => c.Method.StartsWith ("startUpdateIfNeeded"));
+		alarms.HandleAlarm (activity, Com.Daldario.Whocalls.Alarms.WcAlarmsHandler.GetCytazoQualityAlarmIntent (activity));
+		var q2 = JavaHost.CallStatic ("com/daldario/components/statistics/ksnq2/CytazoQ2SettingsProvider", "getInstance", "()Lcom/daldario/components/statistics/ksnq2/CytazoQ2SettingsProvider;");
+		Assert.True ((long) JavaHost.Call (q2, "getLastCytazoQualityStatisticsTimestamp", "()J") > 0);
 		Assert.False (new Com.Daldario.Whocalls.Jobs.CytazoUpdateJob ().OnJobStart (activity, null));
+		Assert.Equal (2, JavaHost.Calls.Count (c => c.Method.StartsWith ("startUpdateIfNeeded")));
 		Assert.NotNull (new Com.Daldario.Whocalls.Networkstatenotifiers.WcNetworkStateNotifierCreator ().NetworkStateNotifier);
 
 		var storage = new Com.Daldario.Whocalls.Settings.SettingsStorage ();
 		storage.Write (new State { Text = "theme=dark" });
 		var loaded = new State ();
-		storage.Read (loaded);
+		new Com.Daldario.Whocalls.Settings.SettingsStorage ().Read (loaded);
 		Assert.Equal ("theme=dark", loaded.Text);
 
 		var counter = new Counter ();
@@ -240,6 +278,11 @@ public class ComponentsTests
 		PerformanceConfigurator.EnableProfiler (new Java.Lang.Integer (4));
 		PerformanceConfigurator.DisableProfiler (new Java.Lang.Integer (4));
 		Assert.Equal (new [] { "start", "stop" }, counter.Got);
+		var updating = new Counter ();
+		PerformanceConfigurator.RegisterProfiler (PerformanceConfigurator.ProfileBasesUpdate, updating);
+		PerformanceConfigurator.EnableProfiler (PerformanceConfigurator.ProfileMtscanner);
+		PerformanceConfigurator.EnableProfiler (PerformanceConfigurator.ProfileBasesUpdate);
+		Assert.Equal (new [] { "start" }, updating.Got);
 
 		var supplier = new Supplier ();
 		Assert.Equal ("5.7.0", JavaHost.Call (supplier, "getAppVersion", "()Ljava/lang/String;"));
@@ -249,6 +292,7 @@ public class ComponentsTests
 		var other = new Com.Daldario.Whocalls.Impl.Messages.SaveSettingRequest ("volume", "7");
 		Assert.Equal (("ringtone", "bell"), (setting.Key, setting.Value));
 		Assert.NotEqual (setting.Id, other.Id);
+		Assert.Equal ("+16502530000", new Com.Daldario.Whocalls.Impl.Messages.SaveCytazoCallerInfoRequest ("+16502530000", null, 0).E164PhoneNumber);
 		Assert.Equal (setting.Id, setting.Id);
 
 		var blocking = new Com.Daldario.Whocalls.Impl.Contactblocking.ContactStorageProvider (null);

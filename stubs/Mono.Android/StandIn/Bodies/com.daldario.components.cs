@@ -1,6 +1,7 @@
 // Stand-in for the caller-ID SDK's components (com/daldario/components, com/daldario/perftools and
 // the app-side helpers in com/daldario/whocalls), not the real library: only the behaviour the
 // bindings' jobs need. The Cytazo provider answers from the reputation cloud's stand-in.
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -44,6 +45,17 @@ namespace StandIn.Bodies
 		/// <summary>The provider's failure code for a number the cloud can't look up.</summary>
 		const int NotANumber = 1;
 
+		/// <summary>The call-filter statistics sent for each number, which the next answer for it shows.</summary>
+		static readonly Dictionary<string, List<JsonObject>> sentStatistics = new Dictionary<string, List<JsonObject>> ();
+
+		/// <summary>The statistics for a caller: the number asked for, what the cloud knows of it, and the statistics sent for it.</summary>
+		static string CallFilterStatistics (string number, string mcc, string mnc)
+		{
+			var e164 = ComDaldarioWhocalls.E164 (number, null);
+			var sent = new JsonArray (sentStatistics.GetValueOrDefault (e164, new List<JsonObject> ()).Select (j => (JsonNode) j.DeepClone ()).ToArray ());
+			return new JsonObject { ["callerId"] = number, ["mcc"] = mcc, ["mnc"] = mnc, ["globalSpammer"] = ReputationCloud.IsSpammer (e164), ["statistics"] = sent }.ToJsonString ();
+		}
+
 		static void Cytazo ()
 		{
 			var provider = Ksn + "WhoCallsCytazoProvider";
@@ -62,8 +74,45 @@ namespace StandIn.Bodies
 			Define (provider, "sendNotSpamInfoToCytazo", (self, a) => { ReputationCloud.Report (ComDaldarioWhocalls.E164 (Str (a [1]), null), false); return 0; });
 			Define (provider, "getCategories", (self, a) => Bytes ("[]"));
 
+			var result = ClassFor (Ksn + "CallFilterStatisticResult");
+			ComDaldarioWhocallsImpl.Keeps (result.Name, "resultCode", "statisticJsonJson", "questionnaireJson");
+			Define (provider, "getCallFilterStatisticsForCaller", (self, a) => Valid (a [1])
+				? Make (result, ("resultCode", 0), ("statisticJsonJson", Bytes (CallFilterStatistics (Str (a [1]), Str (a [2]), Str (a [3])))), ("questionnaireJson", Bytes ("{}")))
+				: Make (result, ("resultCode", NotANumber)));
+			Define (provider, "getCallFilterStatisticsForCallerAsync", (self, a) => {
+				var listener = (JObject) a [5];
+				if (!Valid (a [1])) {
+					CallJava (listener, "onInfoReceiveFail", "(I)V", NotANumber);
+					return NotANumber;
+				}
+				CallJava (listener, "onInfoReceived", "([B[B)V", Bytes (CallFilterStatistics (Str (a [1]), Str (a [2]), Str (a [3]))), Bytes ("{}"));
+				return 0;
+			});
+			// a statistic sent is kept by the cloud under its caller's number, with its set fields
+			OnReset (sentStatistics.Clear);
+			Define (provider, "sendCallFilterStatisticForCaller", (self, a) => {
+				var statistic = (JObject) a [1];
+				var json = new JsonObject ();
+				foreach (var kv in statistic.Fields.OrderBy (k => k.Key, StringComparer.Ordinal))
+					if (kv.Value is int i) json [kv.Key] = i;
+					else if (kv.Value is JObject { Value: string text }) json [kv.Key] = text;
+				var e164 = ComDaldarioWhocalls.E164 (Str (statistic.Fields.GetValueOrDefault ("mCallerId")), null);
+				if (!sentStatistics.TryGetValue (e164, out var list))
+					sentStatistics [e164] = list = new List<JsonObject> ();
+				list.Add (json);
+				return 0;
+			});
+			// the native side's callback receiver for a listener: one non-zero handle each
+			Define (provider, "getNativeCytazoCallbackReceiverForCallerInfo", (self, a) => (long) ((JObject) a [1]).Handle);
+			Define (provider, "getNativeCytazoCallbackReceiverForCallFilter", (self, a) => (long) ((JObject) a [1]).Handle);
+
+			var filterListener = Ksn + "AsyncCallFilterListener";
+			ComDaldarioWhocallsImpl.Keeps (filterListener, "nativeCallbackReceiverPointer", "key", "callerId", "mcc", "mnc", "listener");
+			Define (filterListener, "onInfoReceived", (self, a) => CallJava ((JObject) self.Fields ["listener"], "onResultReceive", "(L" + filterListener + ";[B[B)V", self, a [0], a [1]));
+			Define (filterListener, "onInfoReceiveFail", (self, a) => CallJava ((JObject) self.Fields ["listener"], "onResultReceiveFail", "(L" + filterListener + ";I)V", self, a [0]));
+
 			var listenerClass = Ksn + "AsyncCallerInfoListener";
-			ComDaldarioWhocallsImpl.Keeps (listenerClass, "nativeCallbackReceiverPointer", "key", "listener");
+			ComDaldarioWhocallsImpl.Keeps (listenerClass, "nativeCallbackReceiverPointer", "e164PhoneNumber", "listener");
 			Define (listenerClass, "onInfoReceived", (self, a) => CallJava ((JObject) self.Fields ["listener"], "onResultReceive", "(L" + listenerClass + ";[B)V", self, a [0]));
 			Define (listenerClass, "onInfoReceiveFail", (self, a) => CallJava ((JObject) self.Fields ["listener"], "onResultReceiveFail", "(L" + listenerClass + ";I)V", self, a [0]));
 		}
@@ -77,6 +126,12 @@ namespace StandIn.Bodies
 			var configurator = "com/valnevik/internal/AgreementManagerConfigurator";
 			Define (configurator, "getAgreementManager", (self, a) => Single (manager));
 			Define (configurator, "registerAcceptanceFact", (self, a) => CallJava (Single (manager), "registerAcceptanceFact", Fact, a));
+			ComDaldarioWhocallsImpl.Keeps (Statistics + "AgreementManager$AcceptanceFact", "mAgreementId", "mVersion", "mAccepted", "mFactModificationTime");
+			Define (manager.Name, "registerAcceptanceFacts", (self, a) => {
+				foreach (JObject f in (List<object>) ((JObject) a [0]).Value)
+					CallJava (self, "registerAcceptanceFact", Fact, f.Fields ["mAgreementId"], f.Fields ["mVersion"], f.Fields ["mAccepted"], f.Fields ["mFactModificationTime"]);
+				return null;
+			});
 			Define (configurator, "sendAgreementsStatistics", (self, a) => CallJava (Single (manager), "sendAgreementsStatistics", "()V"));
 			Define (manager.Name, "enabled", (self, a) => self.Fields.GetValueOrDefault ("enabled"));
 			Define (manager.Name, "registerAcceptanceFact", (self, a) => {
@@ -113,7 +168,8 @@ namespace StandIn.Bodies
 				return (object) s;
 			}).ToList ()));
 			// the statistics servers' stand-in takes every report
-			Define (Statistics + "wav/WavStatisticsSender", "send", (self, a) => true);
+			foreach (var send in new [] { "send", "sendStatForAdwareURL", "sendStatForMalwareURL", "sendStatForOtherURL" })
+				Define (Statistics + "wav/WavStatisticsSender", send, (self, a) => true);
 		}
 
 		// ---- accessibility helpers ------------------------------------------------------------------
@@ -143,24 +199,56 @@ namespace StandIn.Bodies
 
 		// ---- background services the app wires up --------------------------------------------------
 
+		/// <summary>The device's settings file that SettingsStorage writes: "settings/settings_storage" beside the program.</summary>
+		static string SettingsFile => Path.Combine (AppContext.BaseDirectory, "settings", "settings_storage");
+
+		/// <summary>The Cytazo update: an automatic bases update, with no one to tell when it ends.</summary>
+		static object CytazoUpdate () => CallStaticJava ("com/valnevik/updater/AutoUpdate", "startUpdateIfNeeded", "(Lcom/valnevik/updater/AutoUpdate$UpdateCompleteListener;)Z", new object [] { null });
+
 		static void Background ()
 		{
 			var alarms = "com/daldario/whocalls/alarms/WcAlarmsHandler";
 			Define (alarms, "getCytazoUpdateAlarmIntent", (self, a) => ComValnevik.Intent ("com.daldario.whocalls.alarms.CYTAZO_UPDATE"));
 			Define (alarms, "getCytazoQualityAlarmIntent", (self, a) => ComValnevik.Intent ("com.daldario.whocalls.alarms.CYTAZO_QUALITY"));
+			// an alarm runs the work its intent's action names: the Cytazo update, or sending the Cytazo quality statistics
+			// (the statistics servers' stand-in takes them; the time they were sent is kept by the Q2 settings)
+			Define (alarms, "handleAlarm", (self, a) => {
+				switch (Str (((JObject) a [1]).Fields.GetValueOrDefault ("action"))) {
+				case "com.daldario.whocalls.alarms.CYTAZO_UPDATE":
+					return CytazoUpdate ();
+				case "com.daldario.whocalls.alarms.CYTAZO_QUALITY":
+					var q2 = Single (ClassFor (Statistics + "ksnq2/CytazoQ2SettingsProvider"));
+					CallJava (q2, "setLastCytazoQualityStatisticsTimestamp", "(J)V", DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ());
+					return CallJava (q2, "save", "()V");
+				}
+				return null;
+			});
+			// the job starts the Cytazo update, which is done when it returns: no work is left running
+			Define ("com/daldario/whocalls/jobs/CytazoUpdateJob", "onJobStart", (self, a) => { CytazoUpdate (); return false; });
 			Define ("com/daldario/whocalls/networkstatenotifiers/WcNetworkStateNotifierCreator", "getNetworkStateNotifier", (self, a) => Single (ClassFor ("com/valnevik/impl/NetworkStateNotifier")));
 
-			// the settings storage keeps what a service state saved and hands it back to load
+			// the settings storage keeps what a service state saved in the device's settings file, and hands it back to load
 			var settings = "com/daldario/whocalls/settings/SettingsStorage";
 			Define (settings, "write", (self, a) => {
 				var bytes = new MemoryStream ();
 				CallJava ((JObject) a [0], "save", "(Ljava/io/OutputStream;)V", New (ClassFor ("java/io/OutputStream"), bytes));
-				self.Value = bytes.ToArray ();
+				Directory.CreateDirectory (Path.GetDirectoryName (SettingsFile));
+				File.WriteAllBytes (SettingsFile, bytes.ToArray ());
 				return null;
 			});
-			Define (settings, "read", (self, a) => CallJava ((JObject) a [0], "load", "(Ljava/io/InputStream;)V", New (ClassFor ("java/io/InputStream"), new MemoryStream ((byte []) self.Value ?? new byte [0]))));
+			Define (settings, "read", (self, a) => CallJava ((JObject) a [0], "load", "(Ljava/io/InputStream;)V",
+				New (ClassFor ("java/io/InputStream"), new MemoryStream (File.Exists (SettingsFile) ? File.ReadAllBytes (SettingsFile) : new byte [0]))));
 
 			var perf = "com/daldario/perftools/PerformanceConfigurator";
+			// each profile's id is the stand-in's own: its place in the binding's list, from 1
+			void Profiles ()
+			{
+				var names = new [] { "PROFILE_BASES_INITIALIZATION", "PROFILE_BASES_UPDATE", "PROFILE_INIT_ANTIVIRUS", "PROFILE_INIT_APPLICATION", "PROFILE_MTSCANNER", "PROFILE_ODS_SCAN_FOLDER" };
+				for (int i = 0; i < names.Length; i++)
+					Statics (perf).Fields [names [i]] = Coerce (i + 1, "Ljava/lang/Integer;");
+			}
+			Profiles ();
+			OnReset (Profiles);
 			Dictionary<int, JObject> Counters () => (Dictionary<int, JObject>) (Statics (perf).Value ??= new Dictionary<int, JObject> ());
 			Define (perf, "registerProfiler", (self, a) => Counters () [(int) Coerce (a [0], "I")] = (JObject) a [1]);
 			Define (perf, "enableProfiler", (self, a) => Counters ().TryGetValue ((int) Coerce (a [0], "I"), out var c) ? CallJava (c, "startProfiler", "()V") : null);

@@ -82,7 +82,7 @@ namespace StandIn.Bodies
 				return o;
 			});
 			Define (Impl + "CallFilterStatisticImpl", "tagsToString", (self, a) => NewString (new JsonArray (((object []) ((JObject) a [0]).Value).Cast<JObject> ()
-				.Select (t => (JsonNode) new JsonObject { ["tagId"] = (int) Coerce (t.Fields ["tagId"], "I"), ["name"] = Str (t.Fields ["name"]) }).ToArray ()).ToJsonString ()));
+				.Select (t => (JsonNode) new JsonObject { ["tagId"] = (int) CallJava (t, "getTagId", "()I"), ["name"] = Str (CallJava (t, "getName", "()Ljava/lang/String;")) }).ToArray ()).ToJsonString ()));
 			Define (Impl + "CallFilterStatisticImpl", "tagsFromString", (self, a) => Tags (JsonNode.Parse (Str (a [0]))!.AsArray ()));
 			Define (Impl + "CallerTagImpl", "fromString", (self, a) => Tag (JsonNode.Parse (Str (a [0]))!.AsObject ()));
 			Define (Impl + "CallerTagImpl", "getCallerTagFromJson", (self, a) => Tag (Json (a [0])));
@@ -96,7 +96,7 @@ namespace StandIn.Bodies
 			Define ("com/daldario/whocalls/impl/messages/RequestMessage", "getId", (self, a) => self.Fields.TryGetValue ("id", out var id) ? id : self.Fields ["id"] = ++messages);
 			Keeps ("com/daldario/whocalls/impl/messages/SaveSettingRequest", "key", "value");
 			Keeps ("com/daldario/whocalls/impl/messages/SaveLocalContactRequest", "oldContact", "values", "reportBlackWhiteStateToCytazo");
-			Keeps ("com/daldario/whocalls/impl/messages/SaveCytazoCallerInfoRequest", "number", "info", "cytazoResult");
+			Keeps ("com/daldario/whocalls/impl/messages/SaveCytazoCallerInfoRequest", "e164PhoneNumber", "info", "cytazoResult");
 		}
 
 		static JsonObject Json (object host) => (JsonObject) ((JObject) host).Value;
