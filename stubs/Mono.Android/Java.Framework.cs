@@ -149,6 +149,47 @@ namespace Java.Lang
 	[Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
 	public partial interface IRunnable : IJavaObject
 	{
+		[Register ("run", "()V", "GetRunHandler:Java.Lang.IRunnableInvoker, Mono.Android")]
+		void Run ();
+	}
+
+	[global::Android.Runtime.Register ("java/lang/Runnable", DoNotGenerateAcw=true)]
+	internal class IRunnableInvoker : global::Java.Lang.Object, global::Java.Lang.IRunnable {
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("java/lang/Runnable", typeof (IRunnableInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IRunnableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		static Delegate cb_run;
+#pragma warning disable 0169
+		static Delegate GetRunHandler ()
+		{
+			if (cb_run == null)
+				cb_run = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_Run);
+			return cb_run;
+		}
+
+		static void n_Run (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Java.Lang.IRunnable> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.Run ();
+		}
+#pragma warning restore 0169
+
+		public unsafe void Run ()
+		{
+			const string __id = "run.()V";
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
 	}
 
 	[Register ("java/lang/Cloneable", "", "Java.Lang.ICloneableInvoker")]

@@ -23,6 +23,7 @@ public class SdkCoreTests
 		public void Start (Context ctx) => Init (ctx, 3, new Java.IO.File ("/data/bases"));
 		public void Ready () => SetSdkInitialized ();
 		public void Proxy () => InitProxy ();
+		public (Context, int, string) Kept => (MContext, MBasesRawResourceId, MPathToBases.Path);
 	}
 
 	class Events : Java.Lang.Object, ISdkInitEventHandler, IForegroundRequest
@@ -43,6 +44,8 @@ public class SdkCoreTests
 		var app = new Application ();
 		sdk.Start (app);
 		Assert.Same (app, sdk.Context);
+		Assert.Equal ((app, 3, "/data/bases"), sdk.Kept);
+		Assert.Equal (Path.Combine ("/data/bases", "Bases"), sdk.GetPathToBases (Com.Valnevik.Updater.Impl.ComponentType.Bases).Path);
 		Assert.False (sdk.IsInitialized);
 		sdk.Ready ();
 		Assert.True (sdk.IsInitialized);
@@ -162,7 +165,19 @@ public class SdkCoreTests
 		Assert.Equal (new object [] { "com.example.CHECK", "job" }, handlers.Got);
 
 		var factory = new Com.Valnevik.Shared.Thread.SdkThreadFactoryBuilder ().SetNamePrefix ("sdk-worker-").SetDaemon (true).Build ();
-		Assert.Equal ("sdk-worker-", JavaHost.Field (factory, "namePrefix"));
+		var work = new Work ();
+		JavaHost.Call (factory, "newThread", "(Ljava/lang/Runnable;)Ljava/lang/Thread;", work);
+		var thread = JavaHost.Call (factory, "newThread", "(Ljava/lang/Runnable;)Ljava/lang/Thread;", work);
+		Assert.Equal ("sdk-worker-2", JavaHost.Call (thread, "getName", "()Ljava/lang/String;"));
+		Assert.Equal (0, work.Runs);
+		JavaHost.Call (thread, "start", "()V");
+		Assert.Equal (1, work.Runs);
+	}
+
+	class Work : Java.Lang.Object, Java.Lang.IRunnable
+	{
+		public int Runs;
+		public void Run () => Runs++;
 	}
 
 	[Fact]
@@ -280,13 +295,16 @@ public class SdkCoreTests
 
 		var updater = new Updater ();
 		var appliers = new Appliers ();
+		Com.Valnevik.Updater.Setup.UpdaterSetup.Configurator.AddUpdateStatusListener (appliers);
 		updater.PerformUpdate ("https://updates.test/", Com.Valnevik.Updater.Impl.UpdateType.Manual, "sdk", null, appliers, new List<Com.Valnevik.Internal.Updater.IProductUpdateApplier> { appliers });
 		Assert.Equal (new [] { "https://updates.test/ sdk True bases" }, updater.Got);
+		Assert.Equal (new [] { "event 4 0", "completed Success" }, appliers.Got);
+		appliers.Got.Clear ();
 		Assert.False (updater.IsUpdateInProgress);
 
 		Assert.Equal (0, JavaHost.Call (appliers, "doApply", "(Ljava/io/File;)I", new Java.IO.File ("/tmp/bases.zip")));
 		JavaHost.Call (appliers, "onUpdateCompleted", "(Lcom/valnevik/updater/setup/UpdateStatusListener$UpdateStatus;)V", Com.Valnevik.Updater.Setup.UpdateStatusListenerUpdateStatus.Success);
-		Assert.Equal (new [] { "event 4 0", "apply /tmp/bases.zip", "completed Success" }, appliers.Got);
+		Assert.Equal (new [] { "apply /tmp/bases.zip", "completed Success" }, appliers.Got);
 	}
 
 	class Fingerprint : Java.Lang.Object, Com.Valnevik.Fingerprint.IOnFingerprintChangedListener
@@ -340,6 +358,7 @@ public class SdkCoreTests
 	{
 		public readonly System.Collections.Concurrent.BlockingCollection<string> Events = new ();
 		public Observer2 (string path) : base (path) { }
+		public Observer2 (string path, int mask) : base (path, mask) { }
 		public override void OnEvent (int p0, string p1) => Events.Add ($"{p0:x} {p1}");
 	}
 
@@ -364,6 +383,7 @@ public class SdkCoreTests
 		Assert.Null (Architecture.GetArchitecture ("z80"));
 		Assert.NotNull (Architecture.GetArchitecture ());
 		Assert.Equal ("0x80070002", NativeErrorConvert.ErrorToString (unchecked ((int) 0x80070002)));
+		Assert.Equal ("ERR_ACCESS_DENIED", NativeErrorConvert.ErrorToString (NativeErrorConvert.ErrAccessDenied));
 
 		Assert.Equal ("16502530000", SdkUtilsInner.GetDigitsNumber ("+1 (650) 253-0000"));
 		Assert.Equal ("6502530000", SdkUtilsInner.Get10DigitsNumber ("+1 (650) 253-0000"));
@@ -400,11 +420,18 @@ public class SdkCoreTests
 			Assert.True (FileFormatRecognizer.IsDex (Path.Combine (dir, "classes.dex")));
 
 			var observer = new Observer2 (dir);
+			var deletes = new Observer2 (dir, 0x200);
 			observer.StartWatching ();
+			deletes.StartWatching ();
 			File.WriteAllText (Path.Combine (dir, "new.txt"), "x");
 			Assert.True (observer.Events.TryTake (out var first, TimeSpan.FromSeconds (10)));
 			Assert.Equal ("100 new.txt", first);
+			File.Delete (Path.Combine (dir, "new.txt"));
+			Assert.True (deletes.Events.TryTake (out var deleted, TimeSpan.FromSeconds (10)));
+			Assert.Equal ("200 new.txt", deleted);
 			observer.StopWatching (false);
+			deletes.StopWatching (false);
+			Assert.Throws<Java.Lang.IllegalArgumentException> (() => new Observer2 (Path.Combine (dir, "missing")).StartWatching ());
 		} finally {
 			Directory.Delete (dir, true);
 		}

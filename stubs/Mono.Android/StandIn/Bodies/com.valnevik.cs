@@ -47,10 +47,14 @@ namespace StandIn.Bodies
 			Define (sdk, "<init>", (self, a) => Statics (sdk).Fields ["instance"] = self);
 			Define (sdk, "getInstance", (self, a) => Statics (sdk).Fields.GetValueOrDefault ("instance"));
 			Define (sdk, "init", (self, a) => {
-				self.Fields ["context"] = a [0];
-				self.Fields ["basesFolder"] = a [2];
+				self.Fields ["mContext"] = a [0];
+				self.Fields ["mBasesRawResourceId"] = a [1];
+				self.Fields ["mPathToBases"] = a [2];
 				return null;
 			});
+			Define (sdk, "getContext", (self, a) => self.Fields.GetValueOrDefault ("mContext"));
+			// a component type's bases lie in its folder under the bases path (BasesFolderProvider's rule)
+			Define (sdk, "getPathToBases", (self, a) => self.Fields.GetValueOrDefault ("mPathToBases") is JObject root ? FileAt (FilePath (root), Name (a [0])) : null);
 			Define (sdk, "addSdkInitEventHandler", (self, a) => { Set (self, "initEventHandlers").Add (a [0]); return null; });
 			Define (sdk, "removeSdkInitEventHandler", (self, a) => Set (self, "initEventHandlers").Remove (a [0]));
 			Define (sdk, "setSdkInitialized", (self, a) => {
@@ -194,16 +198,33 @@ namespace StandIn.Bodies
 			Define (setup, "getPathToBases", (self, a) => FileAt (Str (Statics (setup).Fields.GetValueOrDefault ("rootPathToBases")), Name (a [0])));
 			Define (V + "updater/impl/BasesFolderProvider", "getBasesFolder", (self, a) => FileAt (a [0] is JObject f && f.Class.Name == "java/io/File" ? FilePath (f) : Str (a [0]), Name (a [1])));
 
-			// performUpdate hands the work on to the updater's doPerformUpdate
+			// the setup's one configurator keeps the update status listeners it is given
+			var configurator = DefineClass ("standin/valnevik/UpdaterConfigurator", "java/lang/Object", V + "updater/setup/UpdaterConfigurator");
+			Define (setup, "getConfigurator", (self, a) => Single (configurator));
+			Define (configurator.Name, "addUpdateStatusListener", (self, a) => { List (self, "listeners").Add (a [0]); return null; });
+
+			// performUpdate hands the work on to the updater's doPerformUpdate; its events reach the caller's
+			// listener through a relay, which tells the configurator's listeners how the update ended
 			var impl = V + "updater/impl/UpdaterImplBase";
 			const string Do = "(Ljava/lang/String;Ljava/lang/String;Lcom/valnevik/updater/impl/UpdateComponents;Lcom/valnevik/updater/UpdateEventListener;Ljava/util/List;Ljava/lang/String;)V";
+			var relay = DefineClass ("standin/valnevik/UpdateStatusRelay", "java/lang/Object", V + "updater/UpdateEventListener");
 			Define (impl, "performUpdate", (self, a) => {
 				self.Fields ["updateInProgress"] = true;
 				try {
-					return CallJava (self, "doPerformUpdate", Do, a [0], a [2], a [3], a [4], a [5], a.Length > 6 ? a [6] : null);
+					return CallJava (self, "doPerformUpdate", Do, a [0], a [2], a [3], Make (relay, ("listener", a [4])), a [5], a.Length > 6 ? a [6] : null);
 				} finally {
 					self.Fields ["updateInProgress"] = false;
 				}
+			});
+			Define (relay.Name, "onUpdateEvent", (self, a) => {
+				var go = !(self.Fields ["listener"] is JObject l) || (bool) CallJava (l, "onUpdateEvent", "(II)Z", a [0], a [1]);
+				if ((int) a [0] == 4) {
+					var status = EnumConstant (ClassFor (V + "updater/setup/UpdateStatusListener$UpdateStatus"), (int) a [1] switch {
+						0 => "Success", 1 => "NoNewBases", 3 or 4 => "Cancelled", 6 => "BasesCorrupted", _ => "Failed" });
+					foreach (JObject s in List (Single (configurator), "listeners").ToList ())
+						CallJava (s, "onUpdateCompleted", "(L" + V + "updater/setup/UpdateStatusListener$UpdateStatus;)V", status);
+				}
+				return go;
 			});
 		}
 
@@ -230,12 +251,16 @@ namespace StandIn.Bodies
 			Define ("java/io/File", "getName", (self, a) => NewString (Path.GetFileName (FilePath (self))));
 			Define ("java/io/File", "exists", (self, a) => File.Exists (FilePath (self)) || Directory.Exists (FilePath (self)));
 
-			// the observer watches its path and tells each file event (FileObserver's CREATE, DELETE, MODIFY)
+			// the observer watches its path and tells each file event in its mask (FileObserver's CREATE, DELETE, MODIFY; all without one)
 			var observer = V + "filemultiobserver/FileMultiObserver";
 			ComDaldarioWhocallsImpl.Keeps (observer, "path", "mask");
 			Define (observer, "startWatching", (self, a) => {
 				var w = new FileSystemWatcher (Str (self.Fields ["path"])) { EnableRaisingEvents = false };
-				void Tell (int mask, string name) => CallJava (self, "onEvent", "(ILjava/lang/String;)V", mask, NewString (name));
+				int wanted = (int) (self.Fields.GetValueOrDefault ("mask") ?? 0xFFF);
+				void Tell (int mask, string name) {
+					if ((wanted & mask) != 0)
+						CallJava (self, "onEvent", "(ILjava/lang/String;)V", mask, NewString (name));
+				}
 				w.Created += (s, e) => Tell (0x100, e.Name);
 				w.Deleted += (s, e) => Tell (0x200, e.Name);
 				w.Changed += (s, e) => Tell (0x2, e.Name);
@@ -368,7 +393,28 @@ namespace StandIn.Bodies
 				Architecture.Arm64 => "arm64-v8a", Architecture.Arm => "armeabi-v7a", Architecture.X86 => "x86", _ => "x86_64" }));
 			Define (arch + "$ArchAbi", "getInt", (self, a) => self.Fields ["ordinal"]);
 
-			Define (V + "shared/NativeErrorConvert", "errorToString", (self, a) => NewString ("0x" + ((int) a [0]).ToString ("X8")));
+			// a code the class names (its ERR_ constants) is told by that name, any other in hex
+			Define (V + "shared/NativeErrorConvert", "errorToString", (self, a) => NewString (ClassFor (V + "shared/NativeErrorConvert").Managed
+				.GetFields (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static)
+				.Where (f => f.IsLiteral && f.GetRawConstantValue () is int code && code == (int) a [0])
+				.Select (f => System.Reflection.CustomAttributeExtensions.GetCustomAttribute<Android.Runtime.RegisterAttribute> (f)?.Name)
+				.FirstOrDefault (n => n != null && n.StartsWith ("ERR_")) ?? "0x" + ((int) a [0]).ToString ("X8")));
+
+			// a thread factory names each thread with its prefix and a count; the stand-in's threads run their
+			// runnable when started, on the caller's thread (the Java side has one lock)
+			var threads = DefineClass ("standin/valnevik/SdkThreadFactory", "java/lang/Object", "java/util/concurrent/ThreadFactory");
+			Define (V + "shared/thread/SdkThreadFactoryBuilder", "build", (self, a) => {
+				var f = New (threads);
+				foreach (var kv in self.Fields) f.Fields [kv.Key] = kv.Value;
+				return f;
+			});
+			Define (threads.Name, "newThread", (self, a) => {
+				int n = (int) (self.Fields.GetValueOrDefault ("count") ?? 0) + 1;
+				self.Fields ["count"] = n;
+				return Make (ClassFor ("java/lang/Thread"), ("name", NewString (Str (self.Fields.GetValueOrDefault ("namePrefix")) + n)),
+					("daemon", self.Fields.GetValueOrDefault ("daemon") ?? false), ("target", a [0]));
+			});
+			Define ("java/lang/Thread", "start", (self, a) => self.Fields.GetValueOrDefault ("target") is JObject r ? CallJava (r, "run", "()V") : null);
 
 			var inner = V + "shared/SdkUtilsInner";
 			string Digits (object s) => ComDaldarioWhocalls.Digits (Str (s));

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Microsoft.Data.Sqlite;
+using SQLitePCL;
 using static StandIn.JavaHost;
 
 namespace StandIn.Bodies
@@ -18,21 +19,36 @@ namespace StandIn.Bodies
 
 		static SqliteConnection Connection (object db) => (SqliteConnection) ((JObject) db).Value;
 
-		static long Scalar (SqliteConnection c, string sql, IEnumerable<string> args = null)
+		static long Scalar (SqliteConnection c, string sql)
 		{
 			using var cmd = c.CreateCommand ();
 			cmd.CommandText = sql;
-			int i = 0;
-			foreach (var a in args ?? Enumerable.Empty<string> ())
-				cmd.Parameters.AddWithValue ("@p" + ++i, (object) a ?? System.DBNull.Value);
-			// positional ? placeholders take the arguments in order
-			cmd.CommandText = string.Join ("", sql.Split ('?').Select ((part, n) => n == 0 ? part : "@p" + n + part));
 			return System.Convert.ToInt64 (cmd.ExecuteScalar () ?? 0L);
+		}
+
+		/// <summary>Android's longForQuery: the first column of the first row (NULL reads 0), the arguments bound to SQLite's own positional parameters.</summary>
+		static long LongForQuery (SqliteConnection c, string sql, string [] args)
+		{
+			if (raw.sqlite3_prepare_v2 (c.Handle, sql, out sqlite3_stmt stmt) != raw.SQLITE_OK)
+				throw Throw (Db + "SQLiteException", raw.sqlite3_errmsg (c.Handle).utf8_to_string ());
+			using (stmt) {
+				if (args.Length > raw.sqlite3_bind_parameter_count (stmt))
+					throw Throw ("java/lang/IllegalArgumentException", "Too many bind arguments. " + args.Length + " arguments were provided but the statement needs " + raw.sqlite3_bind_parameter_count (stmt) + " arguments.");
+				for (int i = 0; i < args.Length; i++)
+					if (args [i] == null) raw.sqlite3_bind_null (stmt, i + 1); else raw.sqlite3_bind_text (stmt, i + 1, args [i]);
+				int rc = raw.sqlite3_step (stmt);
+				if (rc == raw.SQLITE_DONE)
+					throw Throw (Db + "SQLiteDoneException", "no row");
+				if (rc != raw.SQLITE_ROW)
+					throw Throw (Db + "SQLiteException", raw.sqlite3_errmsg (c.Handle).utf8_to_string ());
+				return raw.sqlite3_column_int64 (stmt, 0);
+			}
 		}
 
 		static void RegisterBodies ()
 		{
 			SQLitePCL.Batteries_V2.Init ();
+			DefineClass (Db + "SQLiteDoneException", Db + "SQLiteException");
 			var helper = Db + "SQLiteOpenHelper";
 			ComDaldarioWhocallsImpl.Keeps (helper, "context", "databaseName", "factory", "version", "errorHandler");
 			Define (helper, "getReadableDatabase", (self, a) => CallJava (self, "getWritableDatabase", "(Ljava/lang/String;)L" + Db + "SQLiteDatabase;", a [0]));
@@ -53,6 +69,7 @@ namespace StandIn.Bodies
 				}
 				var db = New (ClassFor (Db + "SQLiteDatabase"), connection);
 				const string Sig = "(L" + Db + "SQLiteDatabase;II)V";
+				CallJava (self, "onConfigure", "(L" + Db + "SQLiteDatabase;)V", db);
 				int version = (int) self.Fields ["version"];
 				if (current == 0)
 					CallJava (self, "onCreate", "(L" + Db + "SQLiteDatabase;)V", db);
@@ -72,7 +89,7 @@ namespace StandIn.Bodies
 				return null;
 			});
 			Define (Db + "util/DatabaseUtils", "longForQuery.(L" + Db + "SQLiteDatabase;Ljava/lang/String;[Ljava/lang/String;)J", (self, a) =>
-				Scalar (Connection (a [0]), Str (a [1]), a [2] == null ? null : ((object []) ((JObject) a [2]).Value).Select (Str)));
+				LongForQuery (Connection (a [0]), Str (a [1]), a [2] == null ? new string [0] : ((object []) ((JObject) a [2]).Value).Select (Str).ToArray ()));
 
 			// a cursor window keeps its rows; a column holds a long, double, string, blob or null
 			var window = Db + "CursorWindow";
@@ -102,15 +119,24 @@ namespace StandIn.Bodies
 			Define (window, "getDouble", (self, a) => System.Convert.ToDouble (At (self, a [0], a [1]) ?? 0.0));
 			Define (window, "getType", (self, a) => At (self, a [0], a [1]) switch { null => 0, long => 1, double => 2, string => 3, _ => 4 });
 
-			// a cursor keeps its position; filling a window reads each row through the cursor's getters
+			// a cursor keeps its position in mPos and is told of each move (onMove), as Android's AbstractCursor;
+			// filling a window reads each row through the cursor's getters and puts the cursor back
 			var cursor = Db + "AbstractCursor";
 			int Count (JObject c) => (int) CallJava (c, "getCount", "()I");
-			int Position (JObject c) => (int) Coerce (c.Fields.GetValueOrDefault ("position", -1), "I");
+			int Position (JObject c) => (int) Coerce (c.Fields.GetValueOrDefault ("mPos", -1), "I");
 			Define (cursor, "getPosition", (self, a) => Position (self));
+			Define (cursor, "onMove", (self, a) => true);
 			Define (cursor, "moveToPosition", (self, a) => {
-				int p = System.Math.Clamp ((int) a [0], -1, Count (self));
-				self.Fields ["position"] = p;
-				return p >= 0 && p < Count (self);
+				int p = (int) a [0], count = Count (self);
+				if (p >= count || p < 0) {
+					self.Fields ["mPos"] = p < 0 ? -1 : count;
+					return false;
+				}
+				if (p == Position (self))
+					return true;
+				bool moved = (bool) CallJava (self, "onMove", "(II)Z", Position (self), p);
+				self.Fields ["mPos"] = moved ? p : -1;
+				return moved;
 			});
 			Define (cursor, "move", (self, a) => CallJava (self, "moveToPosition", "(I)Z", Position (self) + (int) a [0]));
 			Define (cursor, "moveToFirst", (self, a) => CallJava (self, "moveToPosition", "(I)Z", 0));
@@ -125,6 +151,7 @@ namespace StandIn.Bodies
 			Define (Db + "util/DatabaseUtils", "cursorFillWindow", (self, a) => {
 				var c = (JObject) a [0];
 				var w = (JObject) a [2];
+				int old = (int) CallJava (c, "getPosition", "()I");
 				int columns = (int) CallJava (c, "getColumnCount", "()I");
 				CallJava (w, "clear", "()V");
 				w.Fields ["startPosition"] = a [1];
@@ -141,6 +168,7 @@ namespace StandIn.Bodies
 						}
 					}
 				}
+				CallJava (c, "moveToPosition", "(I)Z", old);
 				return null;
 			});
 		}
