@@ -19,7 +19,9 @@ Console.WriteLine ("licence activation answered " + AndroidFacade.ActivateLicenc
 AndroidFacade.AddSpamNumber ("+15550100", "Robocaller", "calls at night");
 Console.WriteLine ("contact manager from the SDK: " + (AndroidFacade.SdkProvider.ContactManager != null));
 
-// the caller-ID SDK: start it and look a caller up
+// the caller-ID SDK: start it and look a caller up (the device's SIM is a US one)
+JavaHost.Call (JavaHost.CallStatic ("android/telephony/TelephonyManager", "getInstance", "()Landroid/telephony/TelephonyManager;"),
+	"setSimCountryIso", "(Ljava/lang/String;)V", "us");
 var managers = MobileSdk.WhoCalls.WhoCallsFactory.InitSdk (new Android.App.Application ())!.Managers;
 var caller = managers.ContactManager.GetContact ("(650) 253-0000");
 managers.CloudInfoManager.ReportSpam (caller);

@@ -115,7 +115,10 @@ namespace Android.App
 	public partial class Application : Android.Content.Context
 	{
 		public Application (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public Application () { }
+		public Application ()
+		{
+			JNIEnv.FinishCreateInstance (Handle, "()V");
+		}
 	}
 
 	[Register ("android/app/Service", DoNotGenerateAcw = true)]

@@ -1,6 +1,7 @@
 using Android.App;
 using Com.Evdevan.Cytazo.Locator;
 using Com.Rpc;
+using Com.Valnevik.Remoting.Protocol;
 using MobileSdk.SdkUpdater;
 using StandIn;
 using Xunit;
@@ -40,15 +41,38 @@ public class UpdaterTests
 	[Fact]
 	public void U1_BasesAutoUpdateWithProgress ()
 	{
+		JavaHost.Reset ();
+		var server = Path.Combine (AppContext.BaseDirectory, "update_server");
+		var bases = Path.Combine (AppContext.BaseDirectory, "Bases");
+		Directory.CreateDirectory (server);
+		File.WriteAllBytes (Path.Combine (server, "main.kdc"), new byte [] { 1, 2, 3 });
 		var finished = new Finished ();
-		Assert.True (AutoUpdate.StartUpdateIfNeeded (finished));
-		Assert.Equal (1, finished.Count);
+		(int, int) [] Events () => JavaHost.Calls.Where (c => c.Method.StartsWith ("onUpdateEvent")).Select (c => ((int) c.Args [0], (int) c.Args [1])).ToArray ();
+		try {
+			Assert.True (AutoUpdate.StartUpdateIfNeeded (finished));
+			Assert.Equal (new byte [] { 1, 2, 3 }, File.ReadAllBytes (Path.Combine (bases, "main.kdc")));
+			Assert.Equal (new [] { (0, -1), (1, -1), (2, -1), (3, -1), (4, 0) }, Events ());
+			JavaHost.Reset ();
+			AutoUpdate.StartUpdateIfNeeded (finished);
+			Assert.Equal (new [] { (0, -1), (1, -1), (4, 1) }, Events ());
+			Directory.Delete (server, true);
+			JavaHost.Reset ();
+			AutoUpdate.StartUpdateIfNeeded (finished);
+			Assert.Equal (new [] { (0, -1), (4, 5) }, Events ());
+			Assert.Equal (3, finished.Count);
+		} finally {
+			if (Directory.Exists (server)) Directory.Delete (server, true);
+			Directory.Delete (bases, true);
+		}
+		var activity = new Activity ();
+		AutoUpdate.ScheduleUpdate (activity);
+		Assert.True (Com.Valnevik.AlarmReceiver.IsAlarmSet (activity, Com.Valnevik.AlarmReceiver.GetIntentAutoUpdate (activity)));
 
 		var events = new Events (new AutoUpdate (), new Activity (), finished);
 		JavaHost.Call (events, "onUpdateEvent", "(II)Z", UpdaterConstants.UpdateEventTaskStarted, UpdaterConstants.UpdateEventInProgress);
 		JavaHost.Call (events, "onUpdateEvent", "(II)Z", UpdaterConstants.UpdateEventTaskFinished, UpdaterConstants.UpdateResultDbupdateNoNewBases);
 		Assert.Equal (new [] { (0, -1), (4, 1) }, events.Seen);
-		Assert.Equal (2, finished.Count);
+		Assert.Equal (4, finished.Count);
 
 		var transport = new Transport ();
 		var connection = JavaHost.Call (transport, "openConnection", "(Ljava/lang/String;)Lcom/valnevik/updater/UpdateTransport$Connection;", "https://updates.test/bases.zip");
@@ -96,6 +120,8 @@ public class UpdaterTests
 		var id = InstallationId.Id (app);
 		Assert.False (string.IsNullOrEmpty (id));
 		Assert.Equal (id, InstallationId.Id (app));
+		Assert.Equal (id, InstallationId.Id (new Activity ()));
+		JavaHost.Reset ();
 		Assert.NotEqual (id, InstallationId.Id (new Application ()));
 
 		var locator = ServiceLocator.Instance;
@@ -111,10 +137,46 @@ public class UpdaterTests
 	{
 		JavaHost.Reset ();
 		var app = new Application ();
-		RemoteProcedureCall.Init (app);
+		RemoteProcedureCall.Init (new Activity ());
 		Assert.Same (app, RemoteProcedureCall.ApplicationContext);
-		Assert.StartsWith ("localabstract:", RemoteProcedureCall.Instance.ServerSocketAddress);
-		Assert.NotNull (RemoteProcedureCall.Instance.ConnectionFactory);
+		var address = RemoteProcedureCall.Instance.ServerSocketAddress;
+		Assert.StartsWith ("localabstract:", address);
+
+		// a message goes to the bridge and comes back from the native service's stand-in
+		var observer = new Observer ();
+		var connection = RemoteProcedureCall.Instance.ConnectionFactory.GetConnection (address, observer);
+		connection.Connect (address);
+		var header = new IpcProtocol.MessageHeader (7, 3, 99, true);
+		header.SetSize (21);
+		var buffer = Java.Nio.ByteBuffer.Allocate (42);
+		header.ExportToByteBuffer (buffer);
+		new IpcProtocol.MessageHeader (1, 2, 3, false).ExportToByteBuffer (buffer);
+		connection.Send (buffer.Flip ());
+		var back = new IpcProtocol.MessageHeader ();
+		var body = connection.Recv (back);
+		Assert.Equal ((7, 3, 99, 21), (back.MType, back.MObjectId, back.MRequestId, back.MSize));
+		var inBody = new IpcProtocol.MessageHeader ();
+		inBody.FillFrom (body);
+		Assert.Equal ((1, 2, 3), (inBody.MType, inBody.MObjectId, inBody.MRequestId));
+		connection.Close ();
+		Assert.Empty (observer.Lost);
+
+		// a service that goes away: the observer hears of it
+		var name = "rpc-test-" + Guid.NewGuid ().ToString ("N");
+		using var gone = new System.Net.Sockets.Socket (System.Net.Sockets.AddressFamily.Unix, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Unspecified);
+		gone.Bind (new System.Net.Sockets.UnixDomainSocketEndPoint ("\0" + name));
+		gone.Listen (1);
+		var other = RemoteProcedureCall.Instance.ConnectionFactory.GetConnection ("localabstract:" + name, observer);
+		other.Connect ("localabstract:" + name);
+		gone.Accept ().Dispose ();
+		Assert.Null (other.Recv (new IpcProtocol.MessageHeader ()));
+		Assert.Same (other, Assert.Single (observer.Lost));
+	}
+
+	class Observer : Java.Lang.Object, Com.Valnevik.Remoting.Network.IConnectionObserver
+	{
+		public readonly List<Com.Valnevik.Remoting.Network.IConnection> Lost = new ();
+		public void ConnectionLost (Com.Valnevik.Remoting.Network.IConnection p0) => Lost.Add (p0);
 	}
 
 	[Fact]

@@ -1,6 +1,6 @@
 // Stand-in for the cloud service locator's Java side (com/evdevan/cytazo/locator), not the real
-// library: an installation id is made once per context and kept; the locator keeps a native pointer
-// once its product locator is initialised.
+// library: an installation id is made once per installed app (its application context) and kept;
+// the locator keeps a native pointer once its product locator is initialised.
 using System;
 using System.Collections.Generic;
 using static StandIn.JavaHost;
@@ -16,7 +16,7 @@ namespace StandIn.Bodies
 		{
 			OnReset (ids.Clear);
 			Define ("com/evdevan/cytazo/locator/InstallationId", "id", (self, a) => {
-				var context = (JObject) a [0];
+				var context = (JObject) CallJava ((JObject) a [0], "getApplicationContext", "()Landroid/content/Context;");
 				if (!ids.TryGetValue (context, out var id))
 					ids [context] = id = Guid.NewGuid ().ToString ();
 				return NewString (id);

@@ -1,6 +1,8 @@
 // Stand-in for the bases updater's Java side (com/valnevik/updater), not the real library: an
-// automatic update runs its event sequence through the update event listener, which tells the
-// app's completion listener when the task finishes; crash checks read the bases folder itself.
+// automatic update copies the bases that are new or changed on the update servers' stand-in (the
+// folder "update_server" beside the program) into the bases folder, reporting each step through
+// the update event listener, which tells the app's completion listener when the task finishes;
+// crash checks read the bases folder itself.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -15,7 +17,20 @@ namespace StandIn.Bodies
 		const string EventListener = AutoUpdate + "$UpdateEventListener";
 
 		// UpdaterConstants' event and result codes
-		const int TaskStarted = 0, ServerSelected = 1, BasesDownloaded = 2, BasesApplied = 3, TaskFinished = 4, Success = 0, InProgress = -1;
+		const int TaskStarted = 0, ServerSelected = 1, BasesDownloaded = 2, BasesApplied = 3, TaskFinished = 4, Success = 0, InProgress = -1,
+			NoNewBases = 1, FailedNoConnection = 5;
+
+		/// <summary>The update servers' stand-in: the folder "update_server" beside the program.</summary>
+		static string Server => Path.Combine (AppContext.BaseDirectory, "update_server");
+
+		/// <summary>The bases folder: the Bases component's folder under UpdaterSetup's root, or beside the program before the setup is initialised.</summary>
+		static string Bases => Path.Combine (Str (Statics ("com/valnevik/updater/setup/UpdaterSetup").Fields.GetValueOrDefault ("rootPathToBases")) ?? AppContext.BaseDirectory, "Bases");
+
+		/// <summary>The update server's files that the bases folder lacks or holds otherwise.</summary>
+		static string [] NewBases () => Directory.GetFiles (Server).Where (f => {
+			var have = Path.Combine (Bases, Path.GetFileName (f));
+			return !File.Exists (have) || !File.ReadAllBytes (have).AsSpan ().SequenceEqual (File.ReadAllBytes (f));
+		}).OrderBy (f => f, StringComparer.Ordinal).ToArray ();
 
 		static void RegisterBodies ()
 		{
@@ -25,15 +40,36 @@ namespace StandIn.Bodies
 					CallJava (l, "onUpdateFinished", "()V");
 				return true;
 			});
-			// one update runs at a time; it reports each step to its event listener
+			// one update runs at a time; it reports each step to its event listener, which may stop it
 			Define (AutoUpdate, "startUpdateIfNeeded", (self, a) => {
 				var listener = New (ClassFor (EventListener));
 				CallJava (listener, "<init>", "(L" + AutoUpdate + ";Landroid/content/Context;L" + AutoUpdate + "$UpdateCompleteListener;)V", Single (ClassFor (AutoUpdate)), null, a [0]);
-				foreach (var (e, r) in new [] { (TaskStarted, InProgress), (ServerSelected, InProgress), (BasesDownloaded, InProgress), (BasesApplied, InProgress), (TaskFinished, Success) })
-					if (!(bool) CallJava (listener, "onUpdateEvent", "(II)Z", e, r))
-						break;
+				bool Step (int e, int r = InProgress) => (bool) CallJava (listener, "onUpdateEvent", "(II)Z", e, r);
+				if (!Step (TaskStarted))
+					return true;
+				if (!Directory.Exists (Server)) {
+					Step (TaskFinished, FailedNoConnection);
+					return true;
+				}
+				var fresh = NewBases ();
+				if (!Step (ServerSelected))
+					return true;
+				if (fresh.Length == 0) {
+					Step (TaskFinished, NoNewBases);
+					return true;
+				}
+				var downloaded = fresh.Select (f => (name: Path.GetFileName (f), bytes: File.ReadAllBytes (f))).ToList ();
+				if (!Step (BasesDownloaded))
+					return true;
+				Directory.CreateDirectory (Bases);
+				foreach (var (name, bytes) in downloaded)
+					File.WriteAllBytes (Path.Combine (Bases, name), bytes);
+				if (Step (BasesApplied))
+					Step (TaskFinished, Success);
 				return true;
 			});
+			// scheduling sets the automatic update alarm in the alarms stand-in
+			Define (AutoUpdate, "scheduleUpdate", (self, a) => CallStaticJava ("com/valnevik/AlarmReceiver", "scheduleAutoUpdate", "(Landroid/content/Context;JJ)Z", a [0], 0L, 24L * 60 * 60 * 1000));
 
 			// the crash handler reads the bases folder: its files, their newest date and each file's CRC-32
 			var crash = "com/valnevik/updater/AvBasesCrashHandler";

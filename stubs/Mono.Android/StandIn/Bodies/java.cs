@@ -1,5 +1,6 @@
 // Stand-in for the Java class library's behaviour that the jobs reach (java/lang/StringBuilder,
-// iteration over java/util collections), not the real library.
+// iteration over java/util collections) and for the device's application context, not the real
+// library.
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
@@ -49,6 +50,12 @@ namespace StandIn.Bodies
 				return n == 0 && len > 0 ? -1 : n;
 			});
 			Define ("java/io/InputStream", "close", (self, a) => { ((Stream) self.Value).Dispose (); return null; });
+
+			// the stand-in device runs one app: its Application is the last one made, and the application context of every context
+			const string App = "android/app/Application";
+			Define (App, "<init>", (self, a) => Statics (App).Fields ["app"] = self);
+			Define ("android/content/Context", "getApplicationContext", (self, a) => self.Class.Is (ClassFor (App)) ? self
+				: Statics (App).Fields.GetValueOrDefault ("app") ?? Single (ClassFor (App)));
 
 			Define ("java/lang/Integer", "intValue", (self, a) => self.Value);
 			Define ("org/json/JSONObject", "toString", (self, a) => NewString (((System.Text.Json.Nodes.JsonNode) self.Value).ToJsonString ()));
