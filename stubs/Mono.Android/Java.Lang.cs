@@ -45,7 +45,7 @@ namespace Java.Lang
 		public override string ToString () => JavaHost.JavaToString (handle) ?? base.ToString ();
 
 		public override bool Equals (object obj)
-			=> handle == IntPtr.Zero || !(obj is IJavaObject j) ? ReferenceEquals (this, obj) : (bool) JavaHost.Call (this, "equals", "(Ljava/lang/Object;)Z", j);
+			=> handle == IntPtr.Zero || !(obj is IJavaObject j) || j.Handle == IntPtr.Zero ? ReferenceEquals (this, obj) : (bool) JavaHost.Call (this, "equals", "(Ljava/lang/Object;)Z", j);
 
 		public override int GetHashCode () => handle == IntPtr.Zero ? base.GetHashCode () : (int) JavaHost.Call (this, "hashCode", "()I");
 
