@@ -60,16 +60,18 @@ namespace StandIn.Bodies
 		{
 			var provider = Ksn + "WhoCallsCytazoProvider";
 			bool Valid (object number) => (Str (number) ?? "").Any (char.IsDigit);
-			Define (provider, "getCallerInfo", (self, a) => Valid (a [1]) ? Bytes (CallerInfo (Str (a [1]))) : null);
-			Define (provider, "getCallerInfoAsync", (self, a) => {
-				var listener = (JObject) a [3];
-				if (!Valid (a [1])) {
+			// an async answer ends in its listener: the result, or the failure code for a number the cloud can't look up
+			int Answer (object number, JObject listener, string received, Func<object []> result)
+			{
+				if (!Valid (number)) {
 					CallJava (listener, "onInfoReceiveFail", "(I)V", NotANumber);
 					return NotANumber;
 				}
-				CallJava (listener, "onInfoReceived", "([B)V", Bytes (CallerInfo (Str (a [1]))));
+				CallJava (listener, "onInfoReceived", received, result ());
 				return 0;
-			});
+			}
+			Define (provider, "getCallerInfo", (self, a) => Valid (a [1]) ? Bytes (CallerInfo (Str (a [1]))) : null);
+			Define (provider, "getCallerInfoAsync", (self, a) => Answer (a [1], (JObject) a [3], "([B)V", () => new object [] { Bytes (CallerInfo (Str (a [1]))) }));
 			Define (provider, "sendSpammerInfoToCytazo", (self, a) => { ReputationCloud.Report (ComDaldarioWhocalls.E164 (Str (a [1]), null), true); return 0; });
 			Define (provider, "sendNotSpamInfoToCytazo", (self, a) => { ReputationCloud.Report (ComDaldarioWhocalls.E164 (Str (a [1]), null), false); return 0; });
 			Define (provider, "getCategories", (self, a) => Bytes ("[]"));
@@ -79,15 +81,8 @@ namespace StandIn.Bodies
 			Define (provider, "getCallFilterStatisticsForCaller", (self, a) => Valid (a [1])
 				? Make (result, ("resultCode", 0), ("statisticJsonJson", Bytes (CallFilterStatistics (Str (a [1]), Str (a [2]), Str (a [3])))), ("questionnaireJson", Bytes ("{}")))
 				: Make (result, ("resultCode", NotANumber)));
-			Define (provider, "getCallFilterStatisticsForCallerAsync", (self, a) => {
-				var listener = (JObject) a [5];
-				if (!Valid (a [1])) {
-					CallJava (listener, "onInfoReceiveFail", "(I)V", NotANumber);
-					return NotANumber;
-				}
-				CallJava (listener, "onInfoReceived", "([B[B)V", Bytes (CallFilterStatistics (Str (a [1]), Str (a [2]), Str (a [3]))), Bytes ("{}"));
-				return 0;
-			});
+			Define (provider, "getCallFilterStatisticsForCallerAsync", (self, a) => Answer (a [1], (JObject) a [5], "([B[B)V",
+				() => new object [] { Bytes (CallFilterStatistics (Str (a [1]), Str (a [2]), Str (a [3]))), Bytes ("{}") }));
 			// a statistic sent is kept by the cloud under its caller's number, with its set fields
 			OnReset (sentStatistics.Clear);
 			Define (provider, "sendCallFilterStatisticForCaller", (self, a) => {
@@ -106,15 +101,13 @@ namespace StandIn.Bodies
 			Define (provider, "getNativeCytazoCallbackReceiverForCallerInfo", (self, a) => (long) ((JObject) a [1]).Handle);
 			Define (provider, "getNativeCytazoCallbackReceiverForCallFilter", (self, a) => (long) ((JObject) a [1]).Handle);
 
-			var filterListener = Ksn + "AsyncCallFilterListener";
-			ComDaldarioWhocallsImpl.Keeps (filterListener, "nativeCallbackReceiverPointer", "key", "callerId", "mcc", "mnc", "listener");
-			Define (filterListener, "onInfoReceived", (self, a) => CallJava ((JObject) self.Fields ["listener"], "onResultReceive", "(L" + filterListener + ";[B[B)V", self, a [0], a [1]));
-			Define (filterListener, "onInfoReceiveFail", (self, a) => CallJava ((JObject) self.Fields ["listener"], "onResultReceiveFail", "(L" + filterListener + ";I)V", self, a [0]));
-
-			var listenerClass = Ksn + "AsyncCallerInfoListener";
-			ComDaldarioWhocallsImpl.Keeps (listenerClass, "nativeCallbackReceiverPointer", "e164PhoneNumber", "listener");
-			Define (listenerClass, "onInfoReceived", (self, a) => CallJava ((JObject) self.Fields ["listener"], "onResultReceive", "(L" + listenerClass + ";[B)V", self, a [0]));
-			Define (listenerClass, "onInfoReceiveFail", (self, a) => CallJava ((JObject) self.Fields ["listener"], "onResultReceiveFail", "(L" + listenerClass + ";I)V", self, a [0]));
+			// each async listener hands what it receives on to the app's result listener, with itself first
+			ComDaldarioWhocallsImpl.Keeps (Ksn + "AsyncCallFilterListener", "nativeCallbackReceiverPointer", "key", "callerId", "mcc", "mnc", "listener");
+			ComDaldarioWhocallsImpl.Keeps (Ksn + "AsyncCallerInfoListener", "nativeCallbackReceiverPointer", "e164PhoneNumber", "listener");
+			foreach (var (listenerClass, received) in new [] { (Ksn + "AsyncCallerInfoListener", "[B"), (Ksn + "AsyncCallFilterListener", "[B[B") }) {
+				Define (listenerClass, "onInfoReceived", (self, a) => CallJava ((JObject) self.Fields ["listener"], "onResultReceive", "(L" + listenerClass + ";" + received + ")V", a.Prepend (self).ToArray ()));
+				Define (listenerClass, "onInfoReceiveFail", (self, a) => CallJava ((JObject) self.Fields ["listener"], "onResultReceiveFail", "(L" + listenerClass + ";I)V", self, a [0]));
+			}
 		}
 
 		// ---- agreement acceptance facts ------------------------------------------------------------

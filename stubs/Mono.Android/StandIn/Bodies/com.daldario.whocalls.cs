@@ -287,6 +287,9 @@ namespace StandIn.Bodies
 		// ---- live calls and the call log ---------------------------------------------------------
 
 		static long clock;
+
+		/// <summary>Now, in milliseconds, and later than any moment told before.</summary>
+		static long Tick () => clock = Math.Max (clock + 1, DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ());
 		const string CallState = "(ILjava/lang/String;)V";
 
 		static void Phone ()
@@ -324,7 +327,7 @@ namespace StandIn.Bodies
 				case 1:
 					p.Fields ["number"] = number;
 					p.Fields ["ringing"] = true;
-					p.Fields ["lastRingingTime"] = p.Fields ["callStart"] = clock = Math.Max (clock + 1, DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ());
+					p.Fields ["lastRingingTime"] = p.Fields ["callStart"] = Tick ();
 					Tell (p, "listeners", "onRinging", "(ZLjava/lang/String;I)V", true, number, slot);
 					// the SDK ends a call from a blocked number
 					if (List (p, "blocked").Any (b => E164 (Str (b), null) == E164 (Str (number), null)))
@@ -334,7 +337,7 @@ namespace StandIn.Bodies
 					p.Fields ["number"] = number ?? p.Fields.GetValueOrDefault ("number");
 					p.Fields ["ringing"] = false;
 					p.Fields ["handsetUp"] = true;
-					p.Fields ["offhookTime"] = clock = Math.Max (clock + 1, DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ());
+					p.Fields ["offhookTime"] = Tick ();
 					p.Fields.TryAdd ("callStart", clock);
 					Tell (p, "listeners", "onOffhook", "(Ljava/lang/String;I)V", p.Fields ["number"], slot);
 					break;
@@ -345,7 +348,7 @@ namespace StandIn.Bodies
 					var began = (long) (p.Fields.GetValueOrDefault ("callStart") ?? 0L);
 					var offhook = answered ? (long) p.Fields ["offhookTime"] : 0L;
 					foreach (var f in new [] { "number", "ringing", "handsetUp", "callStart" }) p.Fields.Remove (f);
-					p.Fields ["previousCallEndTime"] = clock = Math.Max (clock + 1, DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ());
+					p.Fields ["previousCallEndTime"] = Tick ();
 					Tell (p, "listeners", "onIdle", "(ZZI)V", wasRinging, answered, slot);
 					if (was != null) {
 						var call = Make (item, ("phoneNumber", was), ("e164PhoneNumber", NewString (E164 (Str (was), null))), ("time", began), ("endTime", clock),
@@ -378,8 +381,7 @@ namespace StandIn.Bodies
 			JObject Echo (object [] a) => Make (ClassFor (Statistic), ("callerId", a [0]), ("mcc", a [1]), ("mnc", a [2]));
 			// the MCC of the network the device's one SIM (slot 0) is on
 			Define (filter, "getMccForSimSlot", (self, a) => {
-				var op = Str (Telephony.Fields.GetValueOrDefault ("networkOperator")) ?? "";
-				return (int) a [0] == 0 && op.Length >= 5 ? int.Parse (op.Substring (0, 3)) : 0;
+				return (int) a [0] == 0 ? ComValnevik.Operator (Telephony).mcc : 0;
 			});
 			Define (filter, "getStatisticBuilder", (self, a) => New (ClassFor ("com/daldario/whocalls/impl/callfilterstatistic/ClientCallFilterStatisticBuilderImpl")));
 			Define (filter, "sendCallerStatistics", (self, a) => { List (self, "sent").Add (a [0]); return null; });

@@ -14,10 +14,8 @@ namespace StandIn.Bodies
 {
 	static class ComRpc
 	{
-		const string Header = "com/valnevik/remoting/protocol/IpcProtocol$MessageHeader";
-
-		/// <summary>A header's length in its exported form: version, type, object id, request id and size, then local.</summary>
-		const int HeaderLength = 5 * 4 + 1;
+		/// <summary>A header's length in its exported form: its int fields, then local.</summary>
+		static readonly int HeaderLength = ComValnevik.HeaderInts.Length * 4 + 1;
 
 		static readonly Dictionary<string, Socket> listening = new Dictionary<string, Socket> ();
 
@@ -38,7 +36,7 @@ namespace StandIn.Bodies
 			return b;
 		}
 
-		static int SizeOf (byte [] header) => BitConverter.ToInt32 (header, 16);
+		static int SizeOf (byte [] header) => BitConverter.ToInt32 (header, Array.IndexOf (ComValnevik.HeaderInts, "mSize") * 4);
 
 		/// <summary>The native service's stand-in: each message that arrives goes back on the same connection.</summary>
 		static void Listen (string address)

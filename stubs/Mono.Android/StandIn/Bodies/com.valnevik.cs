@@ -314,16 +314,21 @@ namespace StandIn.Bodies
 
 		// ---- device fingerprint ------------------------------------------------------------------------------
 
+		/// <summary>The MCC and MNC of the network a telephony stand-in reports (its network operator), 0 without one.</summary>
+		internal static (int mcc, int mnc) Operator (JObject telephony)
+		{
+			var op = Str (telephony.Fields.GetValueOrDefault ("networkOperator")) ?? "";
+			return op.Length >= 5 ? (int.Parse (op.Substring (0, 3)), int.Parse (op.Substring (3))) : (0, 0);
+		}
+
 		static void Fingerprint ()
 		{
 			// a cell identity is read from the telephony stand-in: its network operator (MCC+MNC), lac and cid
 			var cell = V + "fingerprint/CellIdentity";
 			Define (cell, "newInstance", (self, a) => {
 				var tm = (JObject) a [0];
-				var op = Str (tm.Fields.GetValueOrDefault ("networkOperator")) ?? "";
 				var c = New (ClassFor (cell));
-				c.Fields ["mcc"] = op.Length >= 5 ? int.Parse (op.Substring (0, 3)) : 0;
-				c.Fields ["mnc"] = op.Length >= 5 ? int.Parse (op.Substring (3)) : 0;
+				(c.Fields ["mcc"], c.Fields ["mnc"]) = Operator (tm);
 				c.Fields ["lac"] = Coerce (tm.Fields.GetValueOrDefault ("lac"), "I");
 				c.Fields ["cid"] = Coerce (tm.Fields.GetValueOrDefault ("cid"), "I");
 				c.Fields ["phoneType"] = Coerce (tm.Fields.GetValueOrDefault ("phoneType"), "I");
@@ -353,6 +358,9 @@ namespace StandIn.Bodies
 			var p = (s ?? "").Split ('.');
 			return Enumerable.Range (0, parts).Select (i => i < p.Length && int.TryParse (p [i], out var n) ? n : 0).ToArray ();
 		}
+
+		/// <summary>The IPC message header's int fields in the order of its exported form; mLocal follows as one byte.</summary>
+		internal static readonly string [] HeaderInts = { "mVersion", "mType", "mObjectId", "mRequestId", "mSize" };
 
 		static void Utilities ()
 		{
@@ -450,19 +458,18 @@ namespace StandIn.Bodies
 
 			// the IPC message header in a byte buffer: version, type, object id, request id, size, local
 			const string Header = V + "remoting/protocol/IpcProtocol$MessageHeader";
-			string [] ints = { "mVersion", "mType", "mObjectId", "mRequestId", "mSize" };
 			ComDaldarioWhocallsImpl.Keeps (Header, "mType", "mObjectId", "mRequestId", "mLocal");
 			Define (Header, "setSize", (self, a) => self.Fields ["mSize"] = a [0]);
 			Define (Header, "reset", (self, a) => { self.Fields ["mType"] = a [0]; self.Fields ["mObjectId"] = a [1]; self.Fields ["mRequestId"] = a [2]; self.Fields ["mLocal"] = a [3]; return null; });
 			Define (Header, "exportToByteBuffer", (self, a) => {
 				var w = new BinaryWriter ((Stream) ((JObject) a [0]).Value);
-				foreach (var f in ints) w.Write ((int) Coerce (self.Fields.GetValueOrDefault (f), "I"));
+				foreach (var f in HeaderInts) w.Write ((int) Coerce (self.Fields.GetValueOrDefault (f), "I"));
 				w.Write ((bool) Coerce (self.Fields.GetValueOrDefault ("mLocal"), "Z"));
 				return null;
 			});
 			Define (Header, "fillFrom", (self, a) => {
 				var r = new BinaryReader ((Stream) ((JObject) a [0]).Value);
-				foreach (var f in ints) self.Fields [f] = r.ReadInt32 ();
+				foreach (var f in HeaderInts) self.Fields [f] = r.ReadInt32 ();
 				self.Fields ["mLocal"] = r.ReadBoolean ();
 				return null;
 			});

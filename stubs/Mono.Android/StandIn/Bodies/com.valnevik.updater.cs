@@ -26,11 +26,13 @@ namespace StandIn.Bodies
 		/// <summary>The bases folder: the Bases component's folder under UpdaterSetup's root, or beside the program before the setup is initialised.</summary>
 		static string Bases => Path.Combine (Str (Statics ("com/valnevik/updater/setup/UpdaterSetup").Fields.GetValueOrDefault ("rootPathToBases")) ?? AppContext.BaseDirectory, "Bases");
 
-		/// <summary>The update server's files that the bases folder lacks or holds otherwise.</summary>
-		static string [] NewBases () => Directory.GetFiles (Server).Where (f => {
-			var have = Path.Combine (Bases, Path.GetFileName (f));
-			return !File.Exists (have) || !File.ReadAllBytes (have).AsSpan ().SequenceEqual (File.ReadAllBytes (f));
-		}).OrderBy (f => f, StringComparer.Ordinal).ToArray ();
+		/// <summary>The update server's files that the bases folder lacks or holds otherwise, each read once.</summary>
+		static List<(string name, byte [] bytes)> NewBases () => Directory.GetFiles (Server).OrderBy (f => f, StringComparer.Ordinal)
+			.Select (f => (name: Path.GetFileName (f), bytes: File.ReadAllBytes (f)))
+			.Where (f => {
+				var have = Path.Combine (Bases, f.name);
+				return !File.Exists (have) || !File.ReadAllBytes (have).AsSpan ().SequenceEqual (f.bytes);
+			}).ToList ();
 
 		static void RegisterBodies ()
 		{
@@ -54,15 +56,14 @@ namespace StandIn.Bodies
 				var fresh = NewBases ();
 				if (!Step (ServerSelected))
 					return true;
-				if (fresh.Length == 0) {
+				if (fresh.Count == 0) {
 					Step (TaskFinished, NoNewBases);
 					return true;
 				}
-				var downloaded = fresh.Select (f => (name: Path.GetFileName (f), bytes: File.ReadAllBytes (f))).ToList ();
 				if (!Step (BasesDownloaded))
 					return true;
 				Directory.CreateDirectory (Bases);
-				foreach (var (name, bytes) in downloaded)
+				foreach (var (name, bytes) in fresh)
 					File.WriteAllBytes (Path.Combine (Bases, name), bytes);
 				if (Step (BasesApplied))
 					Step (TaskFinished, Success);
