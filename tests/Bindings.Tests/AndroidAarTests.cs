@@ -47,6 +47,8 @@ public class AndroidAarTests
 		AndroidFacade.DeleteSpamInterval ("+15550000", "+15559999");
 		Assert.False (sdk.ContactManager.GetContact ("+16502530000").UserProvidedInfo.HasInfo);
 		Assert.Empty (sdk.BlackPoolManager.GetBlackPoolRanges ());
+		AndroidFacade.AddSpamNumber ("+442079460959", null, null);
+		Assert.True (sdk.ContactManager.GetContact ("+442079460959").UserProvidedInfo.IsLocallyBlack);
 	}
 
 	[Fact]

@@ -27,6 +27,7 @@ public class HostTests
 		Assert.Throws<Java.Lang.NumberFormatException> (() => pool.Add ("office", "home", "c", "u"));
 		Java.Lang.Exception e = Assert.Throws<Org.Json.JSONException> (() => CallFilterStatisticImpl.GetCallFilterStatisticFromJson ("+16502530000", 310, 260, "{broken", "{}"));
 		Assert.NotNull (e.Message);
+		Assert.Throws<Org.Json.JSONException> (() => new Org.Json.JSONObject ("{\"callerName\":"));
 		var header = new Com.Valnevik.Remoting.Protocol.IpcProtocol.MessageHeader (7, 3, 99, true);
 		Assert.Throws<Java.Nio.BufferOverflowException> (() => header.ExportToByteBuffer (Java.Nio.ByteBuffer.Allocate (2)));
 	}

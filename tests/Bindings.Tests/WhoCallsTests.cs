@@ -293,12 +293,13 @@ public class WhoCallsTests
 			Assert.Same (PhoneBookInfoStatus.Loaded, info.Status);
 			Assert.Equal (("Dentist", "7"), (info.Name, info.ContactIdString));
 			Assert.Equal (new [] { "(650) 253-0000", "+1 650 253 0001" }, info.GetRawPhoneNumbers ());
+			Assert.Equal (new [] { Number, "+16502530001" }, info.GetE164PhoneNumbers ());
 			var shared = m.PhoneBookManager.GetPhoneBookInfo (m.ContactManager.GetContact ("+16502530001"));
 			Assert.Equal (new [] { 7L, 9L }, shared.GetContactIds ());
 			Assert.Equal (new [] { Number, "+442079460958", "+16502530001" }, listener.Keys);
 
 			var unknown = m.PhoneBookManager.GetPhoneBookInfo (stranger);
-			Assert.Same (PhoneBookInfoStatus.Loaded, unknown.Status);
+			Assert.Same (PhoneBookInfoStatus.NoData, unknown.Status);
 			Assert.Null (unknown.Name);
 			var byId = Read<IPhoneBookInfo> (m.PhoneBookManager.GetPhoneBookInfoById (new [] { "9" }));
 			Assert.Equal ("7,9", Assert.Single (byId).ContactIdsString);

@@ -270,7 +270,7 @@ namespace StandIn
 
 		internal static JObject NewString (string s) => s == null ? null : New (ClassFor ("java/lang/String"), s);
 		internal static IntPtr NewObject (string jniClassName) => New (ClassFor (jniClassName)).Handle;
-		internal static IntPtr NewJson (string json) => New (ClassFor ("org/json/JSONObject"), System.Text.Json.Nodes.JsonNode.Parse (json)!.AsObject ()).Handle;
+		internal static IntPtr NewJson (string json) => (IntPtr) Crossing (() => New (ClassFor ("org/json/JSONObject"), System.Text.Json.Nodes.JsonNode.Parse (json)!.AsObject ()), "Lorg/json/JSONObject;");
 		internal static IntPtr NewObject (IntPtr jclass) => New ((JClass) Resolve (jclass)).Handle;
 		internal static IntPtr NewPeerObject (Type t) => New (ClassForType (t)).Handle;
 		internal static IntPtr ClassHandle (string name) => ClassFor (name).Handle;

@@ -139,12 +139,12 @@ namespace StandIn.Bodies
 
 		static string E164Of (JObject contact) => Str (contact.Fields ["e164PhoneNumber"]);
 
-		/// <summary>The user's own spam list, kept by the app's facade: the number locally black with a name and comment, or (name null) no longer.</summary>
-		internal static void SetUserSpam (string number, object name, object comment)
+		/// <summary>The user's own spam list, kept by the app's facade: the number locally black with a name and comment, or (spam false) no longer.</summary>
+		internal static void SetUserSpam (string number, bool spam, object name, object comment)
 		{
 			var contact = ContactFor (number);
 			var info = (JObject) contact.Fields ["userProvidedInfo"];
-			if (name == null) {
+			if (!spam) {
 				foreach (var f in new [] { "name", "comment", "blackWhiteState" })
 					info.Fields.Remove (f);
 			} else {
@@ -187,10 +187,11 @@ namespace StandIn.Bodies
 					var entries = book.Where (e => e.numbers.Any (n => E164 (n, null) == E164Of (c))).ToList ();
 					var info = (JObject) c.Fields ["phoneBookInfo"];
 					info.Fields.Clear ();
-					info.Fields ["status"] = Constant ("PhoneBookInfo$Status", "Loaded");
+					info.Fields ["status"] = Constant ("PhoneBookInfo$Status", entries.Count > 0 ? "Loaded" : "NoData");
 					if (entries.Count > 0) {
 						info.Fields ["name"] = NewString (entries [0].name);
 						info.Fields ["rawPhoneNumbers"] = NewArrayObject (entries.SelectMany (e => e.numbers).Distinct ().ToArray ());
+						info.Fields ["e164PhoneNumbers"] = NewArrayObject (entries.SelectMany (e => e.numbers).Select (n => E164 (n, null)).Distinct ().ToArray ());
 						info.Fields ["contactIds"] = NewArrayObject (entries.Select (e => e.id).ToArray ());
 						info.Fields ["contactIdString"] = NewString (entries [0].id.ToString ());
 						info.Fields ["contactIdsString"] = NewString (string.Join (",", entries.Select (e => e.id)));

@@ -36,8 +36,8 @@ namespace StandIn.Bodies
 			});
 			// the user's personal spam list lives in the SDK the facade wraps: numbers as locally black contacts, intervals as black-pool ranges
 			const string Str4 = "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V";
-			Define (Facade, "addSpamNumber", (self, a) => { ComDaldarioWhocalls.SetUserSpam (Str (a [0]), a [1], a [2]); return null; });
-			Define (Facade, "deleteSpamNumber", (self, a) => { ComDaldarioWhocalls.SetUserSpam (Str (a [0]), null, null); return null; });
+			Define (Facade, "addSpamNumber", (self, a) => { ComDaldarioWhocalls.SetUserSpam (Str (a [0]), true, a [1], a [2]); return null; });
+			Define (Facade, "deleteSpamNumber", (self, a) => { ComDaldarioWhocalls.SetUserSpam (Str (a [0]), false, null, null); return null; });
 			Define (Facade, "addSpamInterval", (self, a) => CallJava (ComDaldarioWhocalls.Manager ("BlackPoolManager"), "add", Str4, a [0], a [1], a [3], a [2]));
 			Define (Facade, "deleteSpamInterval", (self, a) => CallJava (ComDaldarioWhocalls.Manager ("BlackPoolManager"), "remove", "(Ljava/lang/String;Ljava/lang/String;)V", a [0], a [1]));
 			// the stand-in device has none of the advertised products installed
