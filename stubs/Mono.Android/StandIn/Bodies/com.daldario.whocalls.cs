@@ -180,18 +180,18 @@ namespace StandIn.Bodies
 			Define (manager, "removeListener", (self, a) => List (self, "listeners").Remove (a [0]));
 			// loading reads the device's phone book: each number in it becomes a contact, each contact gets its entries
 			Define (manager, "loadPhoneBookInfo", (self, a) => {
-				var book = PhoneBook ();
+				var book = PhoneBook ().Select (e => (e.id, e.name, e.numbers, e164: e.numbers.Select (n => E164 (n, null)).ToArray ())).ToList ();
 				foreach (var n in book.SelectMany (e => e.numbers))
 					ContactFor (n);
 				foreach (var c in contacts.Values) {
-					var entries = book.Where (e => e.numbers.Any (n => E164 (n, null) == E164Of (c))).ToList ();
+					var entries = book.Where (e => e.e164.Contains (E164Of (c))).ToList ();
 					var info = (JObject) c.Fields ["phoneBookInfo"];
 					info.Fields.Clear ();
 					info.Fields ["status"] = Constant ("PhoneBookInfo$Status", entries.Count > 0 ? "Loaded" : "NoData");
 					if (entries.Count > 0) {
 						info.Fields ["name"] = NewString (entries [0].name);
 						info.Fields ["rawPhoneNumbers"] = NewArrayObject (entries.SelectMany (e => e.numbers).Distinct ().ToArray ());
-						info.Fields ["e164PhoneNumbers"] = NewArrayObject (entries.SelectMany (e => e.numbers).Select (n => E164 (n, null)).Distinct ().ToArray ());
+						info.Fields ["e164PhoneNumbers"] = NewArrayObject (entries.SelectMany (e => e.e164).Distinct ().ToArray ());
 						info.Fields ["contactIds"] = NewArrayObject (entries.Select (e => e.id).ToArray ());
 						info.Fields ["contactIdString"] = NewString (entries [0].id.ToString ());
 						info.Fields ["contactIdsString"] = NewString (string.Join (",", entries.Select (e => e.id)));
