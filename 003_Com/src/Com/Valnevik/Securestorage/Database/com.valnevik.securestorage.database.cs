@@ -774,6 +774,9 @@ namespace Com.Valnevik.Securestorage.Database
 		[Register (".ctor", "()V", "")]
 		public unsafe SQLiteTableLockedException () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
+			if (((global::Java.Lang.Throwable) this).Handle != IntPtr.Zero)
+				return;
+
 			if (((object) this).GetType () != typeof (SQLiteTableLockedException)) {
 				SetHandle (
 						global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), "()V"),
@@ -783,9 +786,6 @@ namespace Com.Valnevik.Securestorage.Database
 				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Throwable) this).Handle, "()V");
 				return;
 			}
-
-			if (((global::Java.Lang.Throwable) this).Handle != IntPtr.Zero)
-				return;
 
 			SetHandle (
 					global::Android.Runtime.JNIEnv.CreateInstance ("com.valnevik.securestorage.database.SQLiteTableLockedException", "()V"),
