@@ -6,7 +6,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace MobileSdk.WhoCalls {
-#if false // second copy: IAddress.2.cs builds the interface
+#if false // second copy: IAddress.cs builds the interface
 	/// <summary>
 	/// Binding of the Java Address interface. The Register handler strings name the invoker methods
 	/// that supply callbacks when a managed class implements it.

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace MobileSdk.WhoCalls
 {
-#if false // second copy: IBlackPoolRange.2.cs builds the interface
+#if false // second copy: IBlackPoolRange.cs builds the interface
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.daldario.whocalls']/interface[@name='BlackPoolRange']"
 	[Register ("com/daldario/whocalls/BlackPoolRange", "", "MobileSdk.WhoCalls.IBlackPoolRangeInvoker")]
 	public interface IBlackPoolRange : IJavaObject {

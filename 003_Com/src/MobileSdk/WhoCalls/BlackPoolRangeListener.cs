@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace MobileSdk.WhoCalls
 {
-#if false // second copy: IBlackPoolRangeListener.2.cs builds the public interface
+#if false // second copy: IBlackPoolRangeListener.cs builds the public interface
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.daldario.whocalls']/interface[@name='BlackPoolRangeListener']"
 	[Register ("com/daldario/whocalls/BlackPoolRangeListener", "", "MobileSdk.WhoCalls.IBlackPoolRangeListenerInvoker")]
 	internal interface IBlackPoolRangeListener : IJavaObject {
