@@ -65,6 +65,11 @@ namespace Com.Valnevik.Securestorage.Database
 		[Register (".ctor", "(Lcom/valnevik/securestorage/database/SQLiteConnectionPool;)V", "")]
 		public unsafe SQLiteSession (global::Com.Valnevik.Securestorage.Database.SQLiteConnectionPool p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
+			// A non-zero handle means a peer already exists for this object, so creating a second
+			// Java instance is skipped.
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
 			// When a managed subclass is being built, the Java peer must be an instance of that
 			// subclass's Java type rather than of the bound class. StartCreateInstance allocates
 			// it, and FinishCreateInstance runs the Java constructor with the same signature and
@@ -78,11 +83,6 @@ namespace Com.Valnevik.Securestorage.Database
 				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "(Lcom/valnevik/securestorage/database/SQLiteConnectionPool;)V", new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle));
 				return;
 			}
-
-			// A non-zero handle means a peer already exists for this object, so creating a second
-			// Java instance is skipped.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
-				return;
 
 			// This is the plain path for this exact type. The Java class is created by its dotted
 			// name with the constructor that takes the pool. A null pool is passed as a Java null.
@@ -711,6 +711,10 @@ namespace Com.Valnevik.Securestorage.Database
 		[Register (".ctor", "()V", "")]
 		public unsafe SQLiteStatementInfo () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
+			// If a peer has already been attached, this constructor does nothing more.
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
 			// A managed subclass gets a Java peer of its own type through the Start/Finish pair,
 			// each with the same "()V" signature.
 			if (((object) this).GetType () != typeof (SQLiteStatementInfo)) {
@@ -720,10 +724,6 @@ namespace Com.Valnevik.Securestorage.Database
 				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
 				return;
 			}
-
-			// If a peer has already been attached, this constructor does nothing more.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
-				return;
 
 			SetHandle (
 					global::Android.Runtime.JNIEnv.CreateInstance ("com.valnevik.securestorage.database.SQLiteStatementInfo", "()V"),
